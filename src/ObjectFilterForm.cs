@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using Radar_Tools.Tools;
 
 namespace Radar_Tools
 {
