@@ -4,4 +4,4 @@ set -e
 cd "$(dirname "$0")"
 dotnet build tests/Radar_Tools.Tests.csproj
 cd tests/bin/Debug/net48
-MONO_IOMAP=all xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Radar_Tools.Tests.dll
+MONO_IOMAP=all xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Radar_Tools.Tests.dll -noshadow

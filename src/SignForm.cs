@@ -16,8 +16,8 @@ namespace Radar_Tools
         /// <summary>
         /// The registry location handed to the licence check.
         /// </summary>
-        const String path = "Software\\Nanoradar\\NSM_CAR_Tools";//注册表路径
-        const String key = "NSM_CAR_Tools_key";//注册表信息
+        internal const String path = "Software\\Nanoradar\\NSM_CAR_Tools";//注册表路径
+        internal const String key = "NSM_CAR_Tools_key";//注册表信息
         static bool str_Jur = true;
         /// <summary>
         /// Set from CanIndex at each login attempt, before the credentials are checked.
