@@ -224,6 +224,8 @@ namespace Radar_Tools
 
                     but_OPEN.BaseColor = Color.FromArgb(33,117, 235);
                     but_OPEN.Text = NanoradarLib.MultiLanguage.LanguageText("MainForm", "but_OPEN");
+                    // What the 5-second saving left in the buffer is written at disconnect.
+                    if (str_StoList.Count > 0) WriteTxtTargetInfo(str_StoList.Count, true);
 
                 }
                 else
@@ -656,6 +658,8 @@ namespace Radar_Tools
                 RadarTargetInfo.Num = TargetList.til_ID;
                 RadarTargetInfo.XAxis = TargetList.til_DistLat;
                 RadarTargetInfo.YAxis = TargetList.til_DistLong;
+                RadarTargetInfo.RCS = TargetList.til_RCS;
+                RadarTargetInfo.Type = (int)TargetList.til_DynProp;
                 // Range is the Euclidean distance. For example, lateral 3 and longitudinal 4 give
                 // 5 m.
                 RadarTargetInfo.Range =

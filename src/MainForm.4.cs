@@ -2,8 +2,8 @@ using CCWin;
 using CCWin.SkinControl;
 using ControlCAN;
 using Microsoft.VisualBasic.Devices;
+using LicenseRegist;
 using NanoradarLib;
-using VALDETIA_COMCassette;
 using NPlot;
 using NPlot.Windows;
 using Radar_Tools.Connection;
@@ -62,6 +62,26 @@ namespace Radar_Tools
         }
 
         #region 成员方法
+
+        /// <summary>
+        /// CAN数据接收线程: while connected, reads the adapter's frames and queues each (ID and its
+        /// 8 bytes) for RadarDataHandle.
+        /// </summary>
+        private void RadarDataReceived()
+        {
+            VCI_CAN_OBJ[] frames = new VCI_CAN_OBJ[1000];
+            while (b_Sate)
+            {
+                int count = Can_Functionl.Receive(frames, 10);
+                for (int i = 0; i < count; i++)
+                {
+                    TargetInfo.RadarPktValid_T pkt = new TargetInfo.RadarPktValid_T();
+                    pkt.ID = (UInt16)frames[i].ID;
+                    pkt.Param = (byte[])frames[i].Data.Clone();
+                    str_RadarPktValid_List.Add(pkt);
+                }
+            }
+        }
 
         #region 串口识别方法
 

@@ -11,7 +11,6 @@ using System.Timers;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using NanoradarLib;
-using NanoradarLib.GPS;
 using NPlot;
 using NPlot.Windows;
 using Timer = System.Timers.Timer;
@@ -28,6 +27,10 @@ namespace Radar_Tools
     {
         CameraPreview.DataInput str_HiImput = new CameraPreview.DataInput();
         private static int str_RealHandle;
+        /// <summary>
+        /// The network preview's login; -1 while none is open.
+        /// </summary>
+        private int str_UserID = -1;
         private Camera_DAHUA.DataInput str_DaImput = new Camera_DAHUA.DataInput();
         private static CameraForm str_CameraForm;
         private uint PressCount = 0;
@@ -242,6 +245,7 @@ namespace Radar_Tools
             LoadLanguage();
             RadarModel();
             SetFrameNum();
+            StorageData();
             initNplotPattern();
         }
 
@@ -399,6 +403,7 @@ namespace Radar_Tools
             // and the default 10 gives 5.
             str_Az = double.Parse(NanoradarLib.ConfigXML.GetKeyString("AzimuthAngle", "10")) / 2;
             angle_Calculate = NanoradarLib.ConfigXML.GetKeyString("Angle_Calculate", "0");
+            str_RadarName = NanoradarLib.ConfigXML.GetKeyString("RadarName", string.Empty);
             #region 显示目标参数设置
             NanoradarLib.ConParam.GetInstance().Display_Angle = bool.Parse(NanoradarLib.ConfigXML.GetKeyString("Display_Angle", "true")) ? "Checked" : "UnChecked";
             NanoradarLib.ConParam.GetInstance().Display_Range = bool.Parse(NanoradarLib.ConfigXML.GetKeyString("Display_Range", "true")) ? "Checked" : "UnChecked";
@@ -505,7 +510,8 @@ namespace Radar_Tools
             try
             {
                 // Exceptions are swallowed so that a failure in the timer callback never escapes
-                // on a pool thread.
+                // on a pool thread. The records buffered since the last tick go to a file.
+                if (str_StoList.Count > 0) WriteTxtTargetInfo(str_StoList.Count, false);
                 PubClass.ClearMemory();
 
             }
