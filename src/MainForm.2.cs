@@ -432,9 +432,9 @@ namespace Radar_Tools
                     }
                     switch (cb_Manufacturer.SelectedIndex)
                     {
-                        case 0:
-                            // The selected index minus VideoCompare turns the list position into a
-                            // USB device index.
+                        default:
+                            // Entries from VideoCompare on are USB cameras: the selected index minus
+                            // VideoCompare turns the list position into a USB device index.
                             usbCamera.OpenUsbVideo(cb_Manufacturer.SelectedIndex- usbCamera.VideoCompare, pic_videoSource);
                             break;
                         case 1:
@@ -443,14 +443,14 @@ namespace Radar_Tools
                             str_DaImput.UserPassword = txt_Pass.Text.Trim();
                             str_DaImput.UserIP = txt_IP.Text.Trim();
                             // Each network camera type connects on its own fixed port: 37777 here
-                            // and 8000 in the default branch.
+                            // and 8000 in case 0.
                             str_DaImput.UserPort = 37777;
                             str_Login = Camera_DAHUA.Login(str_DaImput, pic_Video.Handle);//登录设备
                             // A zero handle means the login failed; the method returns before the
                             // button switches to its close state, so the state stays consistent.
                             if (str_Login == System.IntPtr.Zero) { MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "Error16"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                             break;
-                        default:
+                        case 0:
                             CameraPreview cameraPre = new CameraPreview();
                             str_HiImput = new CameraPreview.DataInput();
                             str_HiImput.UserName = txt_Name.Text.Trim();
@@ -473,7 +473,7 @@ namespace Radar_Tools
                 {   
                     switch (cb_Manufacturer.SelectedIndex)
                     {
-                        case 0:
+                        default:
                             usbCamera.CloseUsbVideo(pic_videoSource,false);
                             break;
                         case 1:
@@ -482,7 +482,7 @@ namespace Radar_Tools
                             // handler checks.
                             str_Login = System.IntPtr.Zero;
                             break;
-                        default:
+                        case 0:
                             CameraPreview cameraPre = new CameraPreview();
                             cameraPre.Stop( str_UserID,  str_RealHandle);
                             // -1 marks that no preview is open; the double-click handler checks

@@ -815,7 +815,10 @@ namespace Radar_Tools
         private void HelpFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string filename = AppDomain.CurrentDomain.BaseDirectory + "Help/Radar_Tools使用手册.pdf";
-            Process.Start(filename);
+            // Mono cannot shell-open a document (it finds xdg-open but never runs it), so there the
+            // manual is handed to xdg-open, the desktop's opener, directly.
+            if (Type.GetType("Mono.Runtime") != null) Process.Start("xdg-open", "\"" + filename + "\"");
+            else Process.Start(filename);
         }
         private void radarVer_Click_1(object sender, EventArgs e)
         {

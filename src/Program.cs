@@ -1,12 +1,13 @@
 using System;
 using System.Windows.Forms;
+using NanoradarLib;
 
 namespace Radar_Tools
 {
     static class Program
     {
         /// <summary>
-        /// Shows the sign-in.
+        /// Shows the sign-in; the main window follows only when it signed a user in.
         /// </summary>
         [STAThread]
         static void Main()
@@ -14,6 +15,7 @@ namespace Radar_Tools
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new SignForm());
+            if (UserInfo.GetInstance().Userbm_Info != null) Application.Run(new MainForm());
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using NetCameraSdk;
 
-namespace Radar_Tools.Camera
+namespace Radar_Tools
 {
     /// <summary>
     /// 功能:网络摄像头(8000端口)登录与实时预览

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NetCameraSdk;
 
-namespace Radar_Tools.Camera
+namespace Radar_Tools
 {
     /// <summary>
     /// 功能:网络摄像头(37777端口)登录与实时预览
