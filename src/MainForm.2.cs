@@ -342,6 +342,18 @@ namespace Radar_Tools
                     str_Plot.Add(str_LablePoint_H_Car);
                 }
 
+                /*MR72添加三个通道的距离圆弧及其标签*/
+                if ("MR72".Equals(cb_Type.SelectedItem.ToString()))
+                {
+                    str_Plot.Add(arcFir);
+                    str_Plot.Add(arcSec);
+                    str_Plot.Add(arcThr);
+                    lpp.AbscissaData = new double[] { -areaX };
+                    lpp.OrdinateData = new double[] { areaY * 0.95 };
+                    lpp.Marker = new Marker(Marker.MarkerType.None, 1, Pens.White);
+                    str_Plot.Add(lpp);
+                }
+
                 /*划出X坐标轴的样式*/
                 str_Plot.XAxis1.Color = System.Drawing.Color.White;
                 str_Plot.XAxis1.TickTextFont = new System.Drawing.Font("黑体", 10);

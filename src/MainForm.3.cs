@@ -184,6 +184,8 @@ namespace Radar_Tools
             {
                 frameNum = 0;
                 lbFrameNum.Text = "0Hz";
+                // A serial radar opens and closes through its own link.
+                if (isComConn) { ComConnectWay(); return; }
 
                 // The button caption holds the connection state. It must match the localized
                 // "but_CLOSE" text, otherwise a click always attempts to open.

@@ -128,6 +128,7 @@ namespace Radar_Tools
                 timer1.Enabled = false;
                 but_OPEN.BaseColor = Color.FromArgb(33, 117, 235);//恢复 
                 but_OPEN.Text = NanoradarLib.MultiLanguage.LanguageText("MainForm", "but_OPEN");
+                if (str_StoList.Count > 0) WriteTxtTargetInfo(str_StoList.Count, true);
                 #endregion
             }
             else//开启后功能初始化
@@ -139,12 +140,14 @@ namespace Radar_Tools
                     // and decoded by the worker thread, which also starts timer1 and asks the
                     // radar for its area settings.
                     ConfigXML.SetKeyValue("IsConfirmH", "1");
+                    str_SerPort = new Serial_PortUtil(str_Serial, "115200", "None", "8", "One");
                     str_SerPort.OpenPort();
                     str_SerPort.DataReceived += new ComDataReceivedEventHandler(SerialDataReceived);
                 }
                 else
                 {
                     ConfigXML.SetKeyValue("IsConfirmH", "-1");
+                    str_SerPort = new Serial_PortUtil(str_Serial, "115200", "None", "8", "One");
                     str_SerPort.OpenPort();
                     str_SerPort.DataReceived += new ComDataReceivedEventHandler(SerialDataReceivedOther);
                     thr_HandleThread = new Thread(new ThreadStart(RadarOtherDataHandle));
@@ -760,8 +763,9 @@ namespace Radar_Tools
 
         private void cb_Type_SelectedIndexChanged(object sender, EventArgs e)
         {
-            RadarConn();
+            // The CAN defaults go first so that a serial radar's port recognition stays on.
             rb_CAN_CheckedChanged(null, null);
+            RadarConn();
         }
 
         private void label3_Click(object sender, EventArgs e)

@@ -215,6 +215,10 @@ namespace Radar_Tools
         Timer str_SerialRecogn = new Timer(2000);
         private string str_Serial = "COM1";
         private Serial_PortUtil str_SerPort = null;
+        /// <summary>
+        /// Whether the chosen radar talks over a serial port (its radar list entry names COM).
+        /// </summary>
+        private bool isComConn = false;
         private Dictionary<string, string> ControlsInfo = new Dictionary<string, string>();
         private IContainer components = null;
 
@@ -222,6 +226,8 @@ namespace Radar_Tools
         public MainForm()
         {
             InitializeComponent();
+            // 串口识别: keeps str_Serial on a port that is present.
+            str_SerialRecogn.Elapsed += (s, e) => { string[] ports = Serial_PortUtil.GetPortNames(); if (ports.Length > 0 && Array.IndexOf(ports, str_Serial) < 0) str_Serial = ports[ports.Length - 1]; };
             GetAllInitInfo(this.Controls[0]);
             // The label reports the CAN vendor by whether ControlCAN_CXKJ.dll sits in the program
             // folder. It is checked once, when the form is built.
@@ -485,9 +491,12 @@ namespace Radar_Tools
                     {
                         if (strConn[b] == "COM")
                         {
+                            isComConn = true;
+                            SerialRecogn();
                         }
                         else if (strConn[b] == "CAN")
                         {
+                            isComConn = false;
                         }
                     }
                     break;
