@@ -125,5 +125,38 @@ namespace Radar_Tools.Tests
             File.Delete(can.Input);
             Assert.False(Can_Functionl.Connect(0));
         }
+
+        [Fact]
+        public void ObjectFilter_Apply_SendsTenFramesInOrder_With13BitLongitudinalLimits()
+        {
+            var can = new CanStub("60A 00 00 00 00 00 00 00 00");
+            Assert.True(Can_Functionl.Connect(0));
+            var form = new ObjectFilterForm();
+            try
+            {
+                Ui.ShowDialog(form, () =>
+                {
+                    foreach (char box in "ABCDEFGHIJ")
+                        Ui.Get<CheckBox>(form, "cb_" + box).Checked = box == 'B';
+                    Ui.Get<SkinTextBox>(form, "txt_Por_Min").Text = "-500";
+                    Ui.Get<SkinTextBox>(form, "txt_Por_Max").Text = "1138";
+                    foreach (string limit in new[] { "txt_ProM_Max", "txt_AREA_Max", "txt_RCS_Max", "txt_SPLTR_Max" })
+                        Ui.Get<SkinTextBox>(form, limit).Text = "50";
+                    Ui.Call(form, "but_Application_Click", null, EventArgs.Empty);
+                });
+            }
+            finally
+            {
+                Can_Functionl.Close();
+            }
+
+            string[] sent = can.Sent();
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(10, sent.Length);
+            Assert.Equal("202 82 00 00 00 00 00 00 00", sent[0]);
+            Assert.Equal("202 C2 00 00 00 00 00 00 00", sent[1]);
+            Assert.Equal("202 D6 00 00 1F FE 00 00 00", sent[2]);
+            Assert.Equal("True", ConfigXML.GetKeyString("Object_B", null));
+        }
     }
 }

@@ -62,5 +62,41 @@ namespace Radar_Tools.Tests
             Assert.False(PubClass.IsIP("1.2.3"));
             Assert.False(PubClass.IsIP("a.b.c.d"));
         }
+
+        [Fact]
+        public void PasswordChange_SavesTheNewAdminPassword_AndRefusesAMismatch()
+        {
+            string shipped = ConfigXML.GetKeyString("txtPAdmin", null);
+            UserInfo.GetInstance().UserPass_Info = "123456";
+            var mismatch = new PassWordsForm();
+            var change = new PassWordsForm();
+            try
+            {
+                Ui.ShowDialog(mismatch, () =>
+                {
+                    Ui.Get<SkinTextBox>(mismatch, "txt_CPass").Text = "123456";
+                    Ui.Get<SkinTextBox>(mismatch, "txt_NPass").Text = "654321";
+                    Ui.Get<SkinTextBox>(mismatch, "txt_TPass").Text = "654320";
+                    Ui.Call(mismatch, "but_Application_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { MultiLanguage.LanguageText("ErrorInfo", "Error13") }, Ui.Messages);
+                Assert.Equal(shipped, ConfigXML.GetKeyString("txtPAdmin", null));
+
+                Ui.ShowDialog(change, () =>
+                {
+                    Ui.Get<SkinTextBox>(change, "txt_CPass").Text = "123456";
+                    Ui.Get<SkinTextBox>(change, "txt_NPass").Text = "654321";
+                    Ui.Get<SkinTextBox>(change, "txt_TPass").Text = "654321";
+                    Ui.Call(change, "but_Application_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(SpecDisClass.AESEncrypt("654321"), ConfigXML.GetKeyString("txtPAdmin", null));
+                Assert.Equal(1, change.str_Restart);
+            }
+            finally
+            {
+                ConfigXML.SetKeyValue("txtPAdmin", shipped);
+                UserInfo.GetInstance().UserPass_Info = null;
+            }
+        }
     }
 }

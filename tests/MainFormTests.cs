@@ -91,21 +91,37 @@ namespace Radar_Tools.Tests
         }
 
         [Fact]
-        public void Clusters_InsideTheAzimuthOnly_AreDrawnAtTheStatusFrame()
+        public void Clusters_ChosenInClusterForm_InsideTheAzimuth_AreDrawnAtTheStatusFrame()
         {
-            // Cluster 5 straight ahead at 30 m, cluster 6 at about 45° (outside ±15°).
-            new CanStub("701 05 52 D2 00 80 20 00 94", "701 06 52 D2 95 80 20 00 94", "600 02 00 00 00 00 00 00 00");
+            // Moving cluster 5 straight ahead at 30 m, moving cluster 6 at about 45° (outside
+            // ±15°), stationary cluster 8 straight ahead.
+            new CanStub("701 05 52 D2 00 80 20 00 94", "701 06 52 D2 95 80 20 00 94", "701 08 52 D2 00 80 20 01 94", "600 03 00 00 00 00 00 00 00");
+            foreach (string state in new[] { "Moving", "Oncoming", "Stationary", "Crossing", "CrossingStationary" })
+                ConfigXML.SetKeyValue("Cluster_" + state, "false");
             ConfigXML.SetKeyValue("Cluster_All", "true");
+            var choice = new ClusterForm();
+            Ui.ShowDialog(choice, () =>
+            {
+                Ui.Get<SkinCheckBox>(choice, "chb_All").Checked = false;
+                Ui.Get<SkinCheckBox>(choice, "chb_Moving").Checked = true;
+            });
             MainForm form = Open("0");
             string[] labels = null;
 
-            Ui.ShowDialog(form, () =>
+            try
             {
-                Click(form, "but_OPEN_Click");
-                Pump(800);
-                labels = Labels(form);
-                Click(form, "but_OPEN_Click");
-            });
+                Ui.ShowDialog(form, () =>
+                {
+                    Click(form, "but_OPEN_Click");
+                    Pump(800);
+                    labels = Labels(form);
+                    Click(form, "but_OPEN_Click");
+                });
+            }
+            finally
+            {
+                ConfigXML.SetKeyValue("Cluster_All", "true");
+            }
 
             Assert.Single(labels);
             Assert.StartsWith("ID=5 A=0.19° R= 30.00m", labels[0]);
@@ -262,6 +278,101 @@ namespace Radar_Tools.Tests
 
             Assert.EndsWith("Help/Radar_Tools使用手册.pdf", File.ReadAllText(opened).Trim());
             Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Help", "Radar_Tools使用手册.pdf")));
+        }
+
+        [Fact]
+        public void MainForm_RestoresTheRadarModel_AndSwitchesLanguage()
+        {
+            MainForm form = Open("1");
+            ConfigXML.SetKeyValue("RadarName", "SR73");
+            string model = null, english = null;
+
+            try
+            {
+                Ui.ShowDialog(form, () =>
+                {
+                    model = Ui.Get<ComboBox>(form, "cb_Type").Text;
+                    Click(form, "la_English_Click");
+                    english = Ui.Get<SkinButton>(form, "but_OPEN").Text;
+                });
+            }
+            finally
+            {
+                MultiLanguage.SetDefaultLanguage("ChineseSimplified");
+            }
+
+            Assert.Equal("SR73", model);
+            Assert.Equal("Connect", english);
+        }
+
+        [Fact]
+        public void CameraButton_OpensAndClosesEachKindByItsIndex()
+        {
+            MainForm form = Open("1");
+            bool usbRunning = false, usbStopped = false;
+            int networkLogin = -1, networkAfterClose = 0;
+            string closeText = null;
+
+            Ui.ShowDialog(form, () =>
+            {
+                ComboBox kinds = Ui.Get<ComboBox>(form, "cb_Manufacturer");
+                var player = Ui.Get<AForge.Controls.VideoSourcePlayer>(form, "pic_videoSource");
+                kinds.SelectedIndex = kinds.Items.Count - 1;
+                Click(form, "but_Video_Click");
+                usbRunning = player.IsRunning;
+                Click(form, "but_Video_Click");
+                usbStopped = !player.IsRunning;
+
+                kinds.SelectedIndex = 0;
+                Click(form, "but_Video_Click");
+                networkLogin = Ui.Get<int>(form, "str_UserID");
+                closeText = Ui.Get<SkinButton>(form, "but_Video").Text;
+                Click(form, "but_Video_Click");
+                networkAfterClose = Ui.Get<int>(form, "str_UserID");
+            });
+
+            Assert.True(usbRunning);
+            Assert.True(usbStopped);
+            Assert.True(networkLogin >= 0);
+            Assert.Equal(MultiLanguage.LanguageText("MainForm", "but_Video_Close"), closeText);
+            Assert.Equal(-1, networkAfterClose);
+        }
+
+        [Fact]
+        public void CameraButton_WithoutPassword_IsRefused_AndStaysOpenable()
+        {
+            MainForm form = Open("1");
+            string text = null;
+
+            Ui.ShowDialog(form, () =>
+            {
+                Ui.Get<ComboBox>(form, "cb_Manufacturer").SelectedIndex = 0;
+                Ui.Get<SkinTextBox>(form, "txt_Pass").Text = "";
+                Click(form, "but_Video_Click");
+                Pump(200);
+                text = Ui.Get<SkinButton>(form, "but_Video").Text;
+            });
+
+            Assert.Equal(new[] { MultiLanguage.LanguageText("ErrorInfo", "Error7") }, Ui.Messages);
+            Assert.Equal(MultiLanguage.LanguageText("MainForm", "but_Video"), text);
+        }
+
+        [Fact]
+        public void ThirdClickOnTheTitle_OpensTheAdminCheck_WhichRefuses()
+        {
+            MainForm form = Open("1");
+            var closer = new System.Windows.Forms.Timer { Interval = 50 };
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<LicenseRegist.RegistVerify>().ToList()) f.Close(); };
+
+            Ui.ShowDialog(form, () =>
+            {
+                closer.Start();
+                for (int i = 0; i < 3; i++) Click(form, "label3_Click");
+                Pump(200);
+            });
+            closer.Stop();
+
+            Assert.Equal(new[] { MultiLanguage.LanguageText("ErrorInfo", "OtherUser") }, Ui.Messages);
         }
     }
 }
