@@ -345,12 +345,16 @@ namespace Radar_Tools
                 /*MR72添加三个通道的距离圆弧及其标签*/
                 if ("MR72".Equals(cb_Type.SelectedItem.ToString()))
                 {
+                    arcFir.AbscissaData = new double[3]; arcFir.OrdinateData = new double[3];
+                    arcSec.AbscissaData = new double[3]; arcSec.OrdinateData = new double[3];
+                    arcThr.AbscissaData = new double[3]; arcThr.OrdinateData = new double[3];
+                    lpp.TextData = null;
                     str_Plot.Add(arcFir);
                     str_Plot.Add(arcSec);
                     str_Plot.Add(arcThr);
                     lpp.AbscissaData = new double[] { -areaX };
                     lpp.OrdinateData = new double[] { areaY * 0.95 };
-                    lpp.Marker = new Marker(Marker.MarkerType.None, 1, Pens.White);
+                    lpp.Marker = new Marker(Marker.MarkerType.None, 1, Pens.Black);
                     str_Plot.Add(lpp);
                 }
 

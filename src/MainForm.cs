@@ -226,8 +226,9 @@ namespace Radar_Tools
         public MainForm()
         {
             InitializeComponent();
-            // 串口识别: keeps str_Serial on a port that is present.
-            str_SerialRecogn.Elapsed += (s, e) => { string[] ports = Serial_PortUtil.GetPortNames(); if (ports.Length > 0 && Array.IndexOf(ports, str_Serial) < 0) str_Serial = ports[ports.Length - 1]; };
+            // 串口识别: keeps str_Serial on a port that is present, else takes the last port by
+            // name (a plugged-in adapter such as COM3 or /dev/ttyUSB0 after the built-in ones).
+            str_SerialRecogn.Elapsed += (s, e) => { string[] ports = Serial_PortUtil.GetPortNames(); Array.Sort(ports); if (ports.Length > 0 && Array.IndexOf(ports, str_Serial) < 0) str_Serial = ports[ports.Length - 1]; };
             GetAllInitInfo(this.Controls[0]);
             // The label reports the CAN vendor by whether ControlCAN_CXKJ.dll sits in the program
             // folder. It is checked once, when the form is built.
