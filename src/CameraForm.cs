@@ -62,7 +62,7 @@ namespace Radar_Tools
 
         private void CarriagEvent()
         {
-            if ("Other".Equals(ConfigXML.GetKeyString("Company", "Nanoradar")))
+            if ("Other".Equals(ConfigXML.GetKeyString("Company", "DefaultVendor")))
                 Icon = new Icon("Resources/mzb_log.ico");
             else
                 Icon = new Icon("Resources/Logon.ico");

@@ -61,7 +61,7 @@ namespace Radar_Tools.Interface
         ********************************************************************/
         private void CarriagEvent()
         {
-            string Company = NanoradarLib.ConfigXML.GetKeyString("Company", "Nanoradar");//获取软件配置为默认或其它通用
+            string Company = NanoradarLib.ConfigXML.GetKeyString("Company", "DefaultVendor");//获取软件配置为默认或其它通用
             // Icon paths are relative to the working directory; a missing file throws here.
             if ("Other".Equals(Company)) Icon = new Icon("Resources/mzb_log.ico");//设置窗体图标为通用
             else Icon = new Icon("Resources/Logon.ico");//设置窗体图标为默认
