@@ -72,7 +72,10 @@ namespace Radar_Tools
             VCI_CAN_OBJ[] frames = new VCI_CAN_OBJ[1000];
             while (b_Sate)
             {
-                int count = Can_Functionl.Receive(frames, 10);
+                // The adapter is polled without waiting inside the driver, so the disconnect's
+                // Abort finds the thread in managed code.
+                int count = Can_Functionl.Receive(frames, 0);
+                if (count == 0) Thread.Sleep(1);
                 for (int i = 0; i < count; i++)
                 {
                     TargetInfo.RadarPktValid_T pkt = new TargetInfo.RadarPktValid_T();

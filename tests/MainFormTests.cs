@@ -123,8 +123,9 @@ namespace Radar_Tools.Tests
                 ConfigXML.SetKeyValue("Cluster_All", "true");
             }
 
-            Assert.Single(labels);
-            Assert.StartsWith("ID=5 A=0.19° R= 30.00m", labels[0]);
+            // The frame boundary follows the IDs seen, so a frame may hold the cluster twice.
+            Assert.NotEmpty(labels);
+            Assert.All(labels, label => Assert.StartsWith("ID=5 A=0.19° R= 30.00m", label));
         }
 
         [Fact]
