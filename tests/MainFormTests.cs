@@ -51,6 +51,21 @@ namespace Radar_Tools.Tests
             Ui.Call(form, handler, null, EventArgs.Empty);
         }
 
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int chmod(string path, int mode);
+
+        /// <summary>
+        /// A copy of a list the handle thread is still filling.
+        /// </summary>
+        static List<T> Snapshot<T>(List<T> list)
+        {
+            while (true)
+            {
+                try { return list.ToList(); }
+                catch (ArgumentException) { }
+            }
+        }
+
         static string[] Labels(MainForm form)
         {
             return (string[])Ui.Get<LabelPointPlot>(form, "str_LablePoint").TextData;
@@ -74,7 +89,7 @@ namespace Radar_Tools.Tests
                 labels = Labels(form);
                 x = (float[])Ui.Get<LabelPointPlot>(form, "str_LablePoint").AbscissaData;
                 y = (float[])Ui.Get<LabelPointPlot>(form, "str_LablePoint").OrdinateData;
-                stored = Ui.Get<List<TargetInfo.RadarTargetInfoStruct>>(form, "str_StoList").ToList();
+                stored = Snapshot(Ui.Get<List<TargetInfo.RadarTargetInfoStruct>>(form, "str_StoList"));
                 count = Ui.Get<Label>(form, "lblMeasCount").Text;
                 version = Ui.Get<Label>(form, "radarVer").Text;
                 Click(form, "but_OPEN_Click");
@@ -260,7 +275,7 @@ namespace Radar_Tools.Tests
             Directory.CreateDirectory(bin);
             string opened = Path.Combine(bin, "opened.txt");
             File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + opened + "\n");
-            Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            chmod(Path.Combine(bin, "xdg-open"), 0x1ED);
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
             MainForm form = Open("1");
