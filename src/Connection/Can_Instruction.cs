@@ -12,14 +12,15 @@ namespace Radar_Tools.Connection
     {
         /// <summary>
         /// The version "major.minor.patch" from the version frame (base ID id), reading up to
-        /// tries batches of frames; null while none came.
+        /// tries batches of frames, each waiting at most 1 ms (the main window asks on every
+        /// refresh tick); null while none came.
         /// </summary>
         public static string ReadVer(uint id, int tries)
         {
             VCI_CAN_OBJ[] frames = new VCI_CAN_OBJ[100];
             for (int i = 0; i < tries; i++)
             {
-                int count = Can_Functionl.Receive(frames, 10);
+                int count = Can_Functionl.Receive(frames, 1);
                 for (int j = 0; j < count; j++)
                 {
                     if ((frames[j].ID & 0xF0F) == id)
