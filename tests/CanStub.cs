@@ -26,12 +26,11 @@ namespace Radar_Tools.Tests
         }
 
         /// <summary>
-        /// Today's log file of Mbit_Log; its folder is made as the build makes it beside the program.
+        /// Today's log file of Mbit_Log, in the folder the test build makes for it.
         /// </summary>
         public static string LogFile()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory + "Log";
-            Directory.CreateDirectory(folder);
             return Path.Combine(folder, "Car_" + DateTime.Now.ToString("yyyyMMdd") + "_0.log");
         }
     }
