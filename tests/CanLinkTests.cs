@@ -59,7 +59,7 @@ namespace Radar_Tools.Tests
         [Fact]
         public void RadarModeSet_Read_FillsControlsFromStateFrame()
         {
-            new CanStub("60B 00 00 00 00 00 00 00 00", "201 00 0C 80 01 A5 2A 00 24");
+            new CanStub("60B 00 00 00 00 00 00 00 00", "201 00 0C 80 01 A5 2A 20 44");
             var form = new RadarModeSetForm();
             string id = null, maxDis = null;
             int[] picks = null;
@@ -75,7 +75,7 @@ namespace Radar_Tools.Tests
 
             Assert.Equal("5", id);
             Assert.Equal("100", maxDis);
-            Assert.Equal(new[] { 2, 1, 1, 3, 2, 0, 1, 1, 0 }, picks);
+            Assert.Equal(new[] { 2, 1, 0, 3, 2, 0, 1, 1, 0 }, picks);
             Assert.Empty(Ui.Messages);
         }
 

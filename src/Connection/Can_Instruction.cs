@@ -60,10 +60,8 @@ namespace Radar_Tools.Connection
             state.OutType = (p[5] & 0x0C) >> 2;
             state.Rlay = (p[5] & 0x02) >> 1;
             state.RCS = (p[7] & 0x1C) >> 2;
-            // Calibration and baud sit where the configuration frame puts them: byte 7 bits 1-2
-            // and bits 5-7.
-            state.Calibration = (p[7] & 0x06) >> 1;
-            state.Baud = (p[7] & 0xE0) >> 5;
+            state.Calibration = (p[7] & 0xC0) >> 6;
+            state.Baud = (p[6] & 0xE0) >> 5;
             return true;
         }
 
