@@ -414,6 +414,7 @@ namespace Radar_Tools
                             }
                         }
 
+                        str_FrameList = str_AssList.ToArray();
                         str_AssList.Clear();
                         str_ClassList.Clear();
                         str_Ass_IdList.Clear();
@@ -455,6 +456,7 @@ namespace Radar_Tools
                                 str_Tar.Set(str_AssList[i]);
                         }
 
+                        str_FrameList = str_AssList.ToArray();
                         str_AssList.Clear();
                         str_Ass_IdList.Clear();
                         break;
@@ -662,6 +664,8 @@ namespace Radar_Tools
                 RadarTargetInfo.YAxis = TargetList.til_DistLong;
                 RadarTargetInfo.RCS = TargetList.til_RCS;
                 RadarTargetInfo.Type = (int)TargetList.til_DynProp;
+                RadarTargetInfo.RadarType = cb_Type.Text;
+                RadarTargetInfo.SaveTime = DateTime.Now.ToString("HH:mm:ss.fff");
                 // Range is the Euclidean distance. For example, lateral 3 and longitudinal 4 give
                 // 5 m.
                 RadarTargetInfo.Range =

@@ -452,6 +452,7 @@ namespace Radar_Tools
                     {
                         str_Tar.SetMR72C(str_AssList[i]);
                     }
+                    str_FrameList = str_AssList.ToArray();
                     str_AssList.Clear();
                 }
                 if ((radarPktValid_T.ID & 0x0F0F) == 0x070C)

@@ -195,6 +195,7 @@ namespace Radar_Tools
 
         List<TargetInfo.RadarTypeInfoStruct> str_ClassList = new List<TargetInfo.RadarTypeInfoStruct>();
         public List<TargetInfo.RadarTargetInfoStruct> str_AssList = new List<TargetInfo.RadarTargetInfoStruct>();
+        public TargetInfo.RadarTargetInfoStruct[] str_FrameList = new TargetInfo.RadarTargetInfoStruct[0];
         List<int> str_Ass_IdList = new List<int>();
         List<TargetInfo.RadarTargetInfoStruct> str_StoList = new List<TargetInfo.RadarTargetInfoStruct>();
         Timer str_SaveData = new Timer(5000);

@@ -7,8 +7,8 @@ using NanoradarLib;
 namespace Radar_Tools
 {
     /// <summary>
-    /// Lists the targets of the main window's current frame (MainForm.str_AssList), refreshed
-    /// while the window is open.
+    /// Lists the targets of the main window's last completed frame (MainForm.str_FrameList),
+    /// refreshed while the window is open.
     /// </summary>
     public partial class RadarData : Form
     {
@@ -59,16 +59,7 @@ namespace Radar_Tools
         {
             MainForm main = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
             if (main == null) return;
-            TargetInfo.RadarTargetInfoStruct[] targets;
-            try
-            {
-                // The receive side keeps filling and clearing the list while it is copied here.
-                targets = main.str_AssList.ToArray();
-            }
-            catch (Exception)
-            {
-                return;
-            }
+            TargetInfo.RadarTargetInfoStruct[] targets = main.str_FrameList;
             lv_Targets.BeginUpdate();
             lv_Targets.Items.Clear();
             foreach (TargetInfo.RadarTargetInfoStruct t in targets)

@@ -96,7 +96,7 @@ namespace Radar_Tools.Tests
                 cleared = Labels(form) == null ? null : "not cleared";
             });
 
-            Assert.StartsWith("ID=3 A=2.86° R= 20.02m V= 0.00m/s RCS= 10.00 State= 0 ", labels[0]);
+            Assert.Equal("ID=3 A=2.86° R= 20.02m V= 0.00m/s RCS= 10.00 State= 0 Class= Car", labels[0]);
             Assert.Equal(1.0, x[0], 1);
             Assert.Equal(20.0, y[0], 1);
             Assert.Contains(stored, t => t.ID == 3 && t.Class == 1);
@@ -122,6 +122,7 @@ namespace Radar_Tools.Tests
             });
             MainForm form = Open("0");
             string[] labels = null;
+            TargetInfo.RadarTargetInfoStruct[] frame = null;
 
             try
             {
@@ -130,6 +131,7 @@ namespace Radar_Tools.Tests
                     Click(form, "but_OPEN_Click");
                     Pump(800);
                     labels = Labels(form);
+                    frame = Ui.Get<TargetInfo.RadarTargetInfoStruct[]>(form, "str_FrameList");
                     Click(form, "but_OPEN_Click");
                 });
             }
@@ -141,6 +143,8 @@ namespace Radar_Tools.Tests
             // The frame boundary follows the IDs seen, so a frame may hold the cluster twice.
             Assert.NotEmpty(labels);
             Assert.All(labels, label => Assert.StartsWith("ID=5 A=0.19° R= 30.00m", label));
+            Assert.NotEmpty(frame);
+            Assert.All(frame, cluster => Assert.Equal(5, cluster.ID));
         }
 
         [Fact]
@@ -242,16 +246,17 @@ namespace Radar_Tools.Tests
             });
 
             Assert.NotEmpty(savedOn);
-            Assert.All(savedOn, line => Assert.EndsWith(";Type:;RCS:10;X:1.00;Y:20.00;V:0.00 m/s;A:2.86 °;R:20.02 m;ID:3;", line));
+            Assert.All(savedOn, line => Assert.Matches(@"^Time:\d\d:\d\d:\d\d\.\d{3};Type:MR76;RCS:10;X:1.00;Y:20.00;V:0.00 m/s;A:2.86 °;R:20.02 m;ID:3;$", line));
             Assert.Equal(0, filesAfterOff);
         }
 
         [Fact]
-        public void DataView_ListsTheTargetsOfTheCurrentFrame()
+        public void DataView_ListsTheTargetsOfTheLastFrame_WithTheirClass()
         {
-            new CanStub(ObjectFrames);
+            // Objects 3 (car) and 7 (truck) with their class records, closed by the status frame.
+            new CanStub("60B 03 51 44 04 80 20 00 94", "60B 07 54 63 F0 80 20 00 A8", "60D 03 00 00 01 00 00 00 00", "60D 07 00 00 02 00 00 00 00", "60A 05 00 02 00 00 00 00 00");
             MainForm form = Open("1");
-            string[] row = null;
+            string[][] rows = null;
 
             Ui.ShowDialog(form, () =>
             {
@@ -260,12 +265,13 @@ namespace Radar_Tools.Tests
                 RadarData view = Application.OpenForms.OfType<RadarData>().Single();
                 ListView list = Ui.Get<ListView>(view, "lv_Targets");
                 for (int i = 0; i < 100 && list.Items.Count == 0; i++) Pump(20);
-                row = list.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+                rows = list.Items.Cast<ListViewItem>().Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
                 view.Close();
                 Click(form, "but_OPEN_Click");
             });
 
-            Assert.Equal(new[] { "3", "1.00", "20.00", "20.02", "2.86", "0.00", "10.00" }, row.Take(7).ToArray());
+            Assert.Equal(new[] { "3", "1.00", "20.00", "20.02", "2.86", "0.00", "10.00", "1" }, rows[0]);
+            Assert.Equal(new[] { "7", "2" }, new[] { rows[1][0], rows[1][7] });
         }
 
         [Fact]
