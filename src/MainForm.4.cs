@@ -817,7 +817,7 @@ namespace Radar_Tools
 
         private void DataSaveToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-
+            ts_System_Save_Click(sender, e);
         }
 
         private void HelpFileToolStripMenuItem_Click(object sender, EventArgs e)
