@@ -131,7 +131,9 @@ namespace Radar_Tools.Tests
                     Click(form, "but_OPEN_Click");
                     Pump(800);
                     labels = Labels(form);
-                    frame = Ui.Get<TargetInfo.RadarTargetInfoStruct[]>(form, "str_FrameList");
+                    // The refresh tick's version read takes frames from the same channel, so a
+                    // frame whose cluster 5 it took closes empty: wait for one that kept it.
+                    for (int i = 0; i < 100 && (frame = Ui.Get<TargetInfo.RadarTargetInfoStruct[]>(form, "str_FrameList")).Length == 0; i++) Pump(20);
                     Click(form, "but_OPEN_Click");
                 });
             }
