@@ -266,8 +266,13 @@ namespace Radar_Tools.Tests
                 Click(form, "DataVeiwToolStripMenuItem1_Click");
                 RadarData view = Application.OpenForms.OfType<RadarData>().Single();
                 ListView list = Ui.Get<ListView>(view, "lv_Targets");
-                for (int i = 0; i < 100 && list.Items.Count == 0; i++) Pump(20);
-                rows = list.Items.Cast<ListViewItem>().Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
+                // The version read takes frames from the same channel, so a frame can close
+                // without an object or its class: wait for one that kept all four.
+                for (int i = 0; i < 100 && (rows == null || rows.Length < 2 || rows.Any(row => row[7] == "0")); i++)
+                {
+                    Pump(20);
+                    rows = list.Items.Cast<ListViewItem>().Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
+                }
                 view.Close();
                 Click(form, "but_OPEN_Click");
             });
