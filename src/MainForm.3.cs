@@ -273,12 +273,12 @@ namespace Radar_Tools
                     // b_Sate has to be true before the threads start, because both loops exit as
                     // soon as they see it false.
                     b_Sate = true;
-                    thr_RecvThread = new Thread(RadarDataReceived);
+                    thr_RecvThread = new Thread(PubClass.EndOnAbort(RadarDataReceived));
                     thr_RecvThread.IsBackground = true;
                     thr_RecvThread.Start();
 
                     //处理接收的数据
-                    thr_HandleThread = new Thread(RadarDataHandle);
+                    thr_HandleThread = new Thread(PubClass.EndOnAbort(RadarDataHandle));
                     thr_HandleThread.IsBackground = true;
                     thr_HandleThread.Start();
 

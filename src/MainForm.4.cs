@@ -153,7 +153,7 @@ namespace Radar_Tools
                     str_SerPort = new Serial_PortUtil(str_Serial, "115200", "None", "8", "One");
                     str_SerPort.OpenPort();
                     str_SerPort.DataReceived += new ComDataReceivedEventHandler(SerialDataReceivedOther);
-                    thr_HandleThread = new Thread(new ThreadStart(RadarOtherDataHandle));
+                    thr_HandleThread = new Thread(PubClass.EndOnAbort(RadarOtherDataHandle));
                     thr_HandleThread.IsBackground = true;
                     thr_HandleThread.Start();
                     timer1.Enabled = true;

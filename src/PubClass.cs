@@ -109,6 +109,20 @@ namespace Radar_Tools
             return empty;
         }
 
+        /// <summary>
+        /// The thread's loop, ended normally when the thread is aborted. Under Mono an abort that
+        /// leaves the thread's first frame ends it through pthread_exit, whose unwinding through
+        /// managed frames can crash the process on arm64.
+        /// </summary>
+        public static System.Threading.ThreadStart EndOnAbort(System.Threading.ThreadStart loop)
+        {
+            return () =>
+            {
+                try { loop(); }
+                catch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }
+            };
+        }
+
         public static void ClearMemory()
         {
             GC.Collect();
