@@ -55,7 +55,8 @@ namespace Radar_Tools
                     break;
                 default:
                     pic_videoSource.BringToFront();
-                    usb_Camera.OpenUsbVideo(cb_Check - usb_Camera.VideoCompare, pic_videoSource);
+                    if (!usb_Camera.OpenUsbVideo(cb_Check - usb_Camera.VideoCompare, pic_videoSource))
+                        MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "CameraOpenFail"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
             }
         }

@@ -38,7 +38,7 @@ namespace Radar_Tools
             A2.Text = MultiLanguage.LanguageText("MainForm", "A2");
             A3.Text = MultiLanguage.LanguageText("MainForm", "A3");
             A4.Text = MultiLanguage.LanguageText("MainForm", "A4");
-            but_Video.Text = MultiLanguage.LanguageText("MainForm", "but_Video");
+            but_Video.Text = MultiLanguage.LanguageText("MainForm", but_Video.BaseColor == Color.Red ? "but_Video_Close" : "but_Video");
             ts_System.Text = MultiLanguage.LanguageText("MainForm", "ts_System");
             ts_RadarSet.Text= MultiLanguage.LanguageText("MainForm", "ts_RadarSet");
             ts_ParamsConfig.Text= MultiLanguage.LanguageText("MainForm", "ts_ParamsConfig");
@@ -51,7 +51,7 @@ namespace Radar_Tools
             B2.Text = MultiLanguage.LanguageText("MainForm", "B2");
             B3.Text = MultiLanguage.LanguageText("MainForm", "B3");
             lb_Baud.Text = MultiLanguage.LanguageText("MainForm", "lb_Baud");
-            but_OPEN.Text = MultiLanguage.LanguageText("MainForm", "but_OPEN");
+            but_OPEN.Text = MultiLanguage.LanguageText("MainForm", but_OPEN.BaseColor == Color.Red ? "but_CLOSE" : "but_OPEN");
 
 
             //保存波形
@@ -435,13 +435,12 @@ namespace Radar_Tools
             {
                 if (cb_Manufacturer.SelectedIndex == -1) { return; }
                 // The button's current text decides whether this click opens or closes, so it must
-                // match the localized text; a language change while video is open changes which
-                // branch runs.
+                // match the localized text; LoadLanguage keeps the close text while video is open.
                 if (but_Video.Text.ToString().Equals(MultiLanguage.LanguageText("MainForm", "but_Video")))
                 {
-                    // Name, password and a valid IP are checked before any camera type is opened,
-                    // USB included.
-                    if (string.IsNullOrEmpty(txt_Name.Text.Trim()) || string.IsNullOrEmpty(txt_Pass.Text.Trim()) || !PubClass.IsIP(txt_IP.Text.Trim()))
+                    // Name, password and a valid IP are checked before a network camera is opened;
+                    // a USB camera needs none of them.
+                    if (cb_Manufacturer.SelectedIndex < usbCamera.VideoCompare && (string.IsNullOrEmpty(txt_Name.Text.Trim()) || string.IsNullOrEmpty(txt_Pass.Text.Trim()) || !PubClass.IsIP(txt_IP.Text.Trim())))
                     {
                         MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "Error7"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -451,7 +450,7 @@ namespace Radar_Tools
                         default:
                             // Entries from VideoCompare on are USB cameras: the selected index minus
                             // VideoCompare turns the list position into a USB device index.
-                            usbCamera.OpenUsbVideo(cb_Manufacturer.SelectedIndex- usbCamera.VideoCompare, pic_videoSource);
+                            if (!usbCamera.OpenUsbVideo(cb_Manufacturer.SelectedIndex- usbCamera.VideoCompare, pic_videoSource)) { MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "CameraOpenFail"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                             break;
                         case 1:
                             str_DaImput = new Camera_DAHUA.DataInput();
@@ -602,8 +601,8 @@ namespace Radar_Tools
             but_Video.Enabled = true;
             la_Close.Enabled = true;
             // The preview is restarted only if it is not running, so it is never opened twice.
-            if (pic_videoSource.IsRunning == false)     //视频关闭
-                usbCamera.OpenUsbVideo(cb_Manufacturer.SelectedIndex- usbCamera.VideoCompare, pic_videoSource);
+            if (pic_videoSource.IsRunning == false && !usbCamera.OpenUsbVideo(cb_Manufacturer.SelectedIndex- usbCamera.VideoCompare, pic_videoSource))     //视频关闭
+                MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "CameraOpenFail"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>

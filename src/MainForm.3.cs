@@ -206,7 +206,7 @@ namespace Radar_Tools
                     str_AssList.Clear();
                     str_Ass_IdList.Clear();
                     str_ClassList.Clear();
-                    str_RadarPktValid_List.Clear();
+                    lock (str_RadarPktValid_List) str_RadarPktValid_List.Clear();
 
                     areaInfo = new AreaInfo();
                     NplotChart(myPlot);//默认
@@ -239,7 +239,7 @@ namespace Radar_Tools
                     }
 
                     // The radar number must be 7 or less. Text that is not a number throws here,
-                    // and the empty catch below swallows it, so nothing connects.
+                    // and the catch below shows the error, so nothing connects.
                     if (!string.IsNullOrEmpty(txt_Num.Text) && int.Parse(txt_Num.Text) > 7)
                     {
                         MessageBox.Show(NanoradarLib.MultiLanguage.LanguageText("ErrorInfo", "Error36"), NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -261,7 +261,7 @@ namespace Radar_Tools
                     // first frame boundary is detected.
                     areaInfo.isFirst = true;
                     dic_Log.Clear();
-                    str_RadarPktValid_List.Clear();
+                    lock (str_RadarPktValid_List) str_RadarPktValid_List.Clear();
 
                     //清空缓存区
                     Can_Functionl.VCI_ClearBuffer(
@@ -300,8 +300,9 @@ namespace Radar_Tools
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -312,8 +313,8 @@ namespace Radar_Tools
         private void RadarDataHandle()
         {
             // This loop consumes the queue from the front. The receive thread fills
-            // str_RadarPktValid_List, and the Count check guards against the list being cleared
-            // during a disconnect.
+            // str_RadarPktValid_List and a disconnect clears it, each under a lock on the list, so
+            // the head is taken off under the same lock before it is handled.
             while (b_Sate)
             {
 
@@ -323,8 +324,9 @@ namespace Radar_Tools
                 {
                     if (str_RadarPktValid_List.Count > 0)
                     {
-                        handleData(str_RadarPktValid_List[0]);
-                        if (str_RadarPktValid_List.Count > 0) str_RadarPktValid_List.Remove(str_RadarPktValid_List[0]);
+                        TargetInfo.RadarPktValid_T pkt;
+                        lock (str_RadarPktValid_List) { pkt = str_RadarPktValid_List[0]; str_RadarPktValid_List.RemoveAt(0); }
+                        handleData(pkt);
                     }
                     else
                     {
@@ -388,7 +390,7 @@ namespace Radar_Tools
                                         if (string.Compare(NanoradarLib.UserInfo.GetInstance().TarteData, "Checked",
                                                 true) == 0)
                                         {
-                                            str_StoList.Add(str_AssList[i]);
+                                            lock (str_StoList) str_StoList.Add(str_AssList[i]);
                                         }
                                     }
                                 }
@@ -409,7 +411,7 @@ namespace Radar_Tools
                                 if (string.Compare(NanoradarLib.UserInfo.GetInstance().TarteData, "Checked", true) ==
                                     0)
                                 {
-                                    str_StoList.Add(str_AssList[i]);
+                                    lock (str_StoList) str_StoList.Add(str_AssList[i]);
                                 }
                             }
                         }
@@ -476,7 +478,7 @@ namespace Radar_Tools
                                     if (string.Compare(NanoradarLib.UserInfo.GetInstance().TarteData, "Checked", true) ==
                                         0)
                                     {
-                                        str_StoList.Add(RadarTargetInfoF);
+                                        lock (str_StoList) str_StoList.Add(RadarTargetInfoF);
                                     }
 
                                     str_AssList.Add(RadarTargetInfoF);
@@ -491,7 +493,7 @@ namespace Radar_Tools
                             {
                                 if (string.Compare(NanoradarLib.UserInfo.GetInstance().TarteData, "Checked", true) == 0)
                                 {
-                                    str_StoList.Add(RadarTargetInfoF);
+                                    lock (str_StoList) str_StoList.Add(RadarTargetInfoF);
                                 }
 
                                 str_AssList.Add(RadarTargetInfoF);
@@ -743,12 +745,12 @@ namespace Radar_Tools
             // with offset -102.3, so a raw 0 gives -102.3 m and a raw 1023 gives 102.3 m.
             double param_5 = ((obj.Param[2] & 0x3) << 8) + obj.Param[3];
             param_5 = param_5 * 0.2 - 102.3;
-            // Lateral velocity is 10 bits, byte 4 high and the top 2 bits of byte 5, at 0.25 m/s
-            // with offset -128, so a raw 512 gives 0 m/s.
+            // Longitudinal velocity is 10 bits, byte 4 high and the top 2 bits of byte 5, at 0.25
+            // m/s with offset -128, so a raw 512 gives 0 m/s.
             double param_4 = (obj.Param[4] << 2) + ((obj.Param[5] & 0XC0) >> 6);
             param_4 = param_4 * 0.25 - 128;
-            // Longitudinal velocity is 9 bits, the low 6 of byte 5 and the top 3 of byte 6, at
-            // 0.25 m/s with offset -64, so a raw 256 gives 0 m/s.
+            // Lateral velocity is 9 bits, the low 6 of byte 5 and the top 3 of byte 6, at 0.25 m/s
+            // with offset -64, so a raw 256 gives 0 m/s.
             double param_3 = ((obj.Param[5] & 0X3F) << 3) + ((obj.Param[6] & 0XE0) >> 5);
             param_3 = param_3 * 0.25 - 64;
             // The low 3 bits of byte 6 are the dynamic property that the motion filter below
@@ -768,10 +770,10 @@ namespace Radar_Tools
             RadarTrack_Cls.til_DistLong = (float)param_6;
 
             //目标横向速度(单位:m/s , 分辨率:0.25m/s , 负数:向雷达左侧速度 , 正数:向雷达右侧速度)
-            RadarTrack_Cls.til_VerlLat = (float)param_4;
+            RadarTrack_Cls.til_VerlLat = (float)param_3;
 
             //目标纵向速度(单位:m/s , 分辨率:0.25m/s , 正数:雷达前方速度 , 负数:雷达后方速度)
-            RadarTrack_Cls.til_VerlLong = (float)param_3;
+            RadarTrack_Cls.til_VerlLong = (float)param_4;
             RadarTrack_Cls.til_DynProp = (float)param_2;
 
             //目标类型,此处不解析

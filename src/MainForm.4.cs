@@ -81,7 +81,7 @@ namespace Radar_Tools
                     TargetInfo.RadarPktValid_T pkt = new TargetInfo.RadarPktValid_T();
                     pkt.ID = (UInt16)frames[i].ID;
                     pkt.Param = (byte[])frames[i].Data.Clone();
-                    str_RadarPktValid_List.Add(pkt);
+                    lock (str_RadarPktValid_List) str_RadarPktValid_List.Add(pkt);
                 }
             }
         }
@@ -120,7 +120,7 @@ namespace Radar_Tools
                 str_Tar.Clear();
                 str_AssList.Clear();
                 str_Tar_Other.Clear();
-                str_RadarPktValid_List.Clear();
+                lock (str_RadarPktValid_List) str_RadarPktValid_List.Clear();
                 ConnectState(true);
                 str_SerialRecogn.Enabled = true;
                 str_FrameNum.Enabled = false;
@@ -163,7 +163,7 @@ namespace Radar_Tools
 
 
                 //存储点迹
-                this.str_StoList.Clear();
+                lock (str_StoList) this.str_StoList.Clear();
                 //加载配置
                 WriteXML("Basics");
                 ConnectState(false);
@@ -217,7 +217,7 @@ namespace Radar_Tools
                             RadarTargetInfo.Type = 1;
                             if (string.Compare(UserInfo.GetInstance().TarteData, "Checked", true) == 0)
                             {
-                                this.str_StoList.Add(RadarTargetInfo);
+                                lock (str_StoList) this.str_StoList.Add(RadarTargetInfo);
                             }
                             str_ctime += "RangeFir=" + str_C1_Range.ToString() + "m          ";
                         }
@@ -237,7 +237,7 @@ namespace Radar_Tools
                             RadarTargetInfo.Type = 2;
                             if (string.Compare(UserInfo.GetInstance().TarteData, "Checked", true) == 0)
                             {
-                                this.str_StoList.Add(RadarTargetInfo);
+                                lock (str_StoList) this.str_StoList.Add(RadarTargetInfo);
                             }
                             str_ctime += "RangeSec=" + str_C2_Range.ToString() + "m          ";
                         }
@@ -256,7 +256,7 @@ namespace Radar_Tools
                             RadarTargetInfo.Type = 3;
                             if (string.Compare(UserInfo.GetInstance().TarteData, "Checked", true) == 0)
                             {
-                                this.str_StoList.Add(RadarTargetInfo);
+                                lock (str_StoList) this.str_StoList.Add(RadarTargetInfo);
                             }
                             str_ctime += "RangeThr=" + str_C3_Range.ToString() + "m";
                         }
@@ -306,7 +306,7 @@ namespace Radar_Tools
                     {
                         str_RadarPktValid.Param[i] = e.DataReceived.Param[i];
                     }
-                    str_RadarPktValid_List.Add(str_RadarPktValid);//存储每帧的数据
+                    lock (str_RadarPktValid_List) str_RadarPktValid_List.Add(str_RadarPktValid);//存储每帧的数据
                 }
             }
             catch (Exception) { }
@@ -323,11 +323,12 @@ namespace Radar_Tools
                     // 当存在待处理报文则进行处理数据,否则等待
                     if (str_RadarPktValid_List.Count > 0)
                     {
-                        if (String.Compare(cb_Type.SelectedItem.ToString(), "SR60", true) == 0) handleOtherData(str_RadarPktValid_List[0]);
-                        else if (String.Compare(cb_Type.SelectedItem.ToString(), "MR72-C", true) == 0) handleMR72CData(str_RadarPktValid_List[0]);
-                        // The count is checked again because closing the port clears this list
-                        // while the worker may be mid-message.
-                        if (str_RadarPktValid_List.Count > 0) str_RadarPktValid_List.Remove(str_RadarPktValid_List[0]);
+                        // The head is taken off under the lock that the receive handler adds under
+                        // and closing the port clears under, then handled.
+                        TargetInfo.RadarPktValid_T pkt;
+                        lock (str_RadarPktValid_List) { pkt = str_RadarPktValid_List[0]; str_RadarPktValid_List.RemoveAt(0); }
+                        if (String.Compare(cb_Type.SelectedItem.ToString(), "SR60", true) == 0) handleOtherData(pkt);
+                        else if (String.Compare(cb_Type.SelectedItem.ToString(), "MR72-C", true) == 0) handleMR72CData(pkt);
                     }
                     else
                     {
@@ -369,7 +370,7 @@ namespace Radar_Tools
                         {
                             if (string.Compare(UserInfo.GetInstance().TarteData, "Checked", true) == 0)
                             {
-                                this.str_StoList.Add(RadarTargetInfo);
+                                lock (str_StoList) this.str_StoList.Add(RadarTargetInfo);
                             }
                             // With isDivSR60Type on, type 1 targets go to a separate series so
                             // they can be drawn apart from the others.
@@ -463,7 +464,7 @@ namespace Radar_Tools
                     {
                         if (string.Compare(UserInfo.GetInstance().TarteData, "Checked", true) == 0)
                         {
-                            this.str_StoList.Add(RadarTargetInfo);
+                            lock (str_StoList) this.str_StoList.Add(RadarTargetInfo);
                         }
                         // Targets are held in str_AssList until the next 0x060A, so the plot
                         // changes once per frame rather than once per target.

@@ -329,7 +329,7 @@ namespace Radar_Tools
                 // ends the receive thread, and only then closes the form. This way no timer
                 // callback or video frame arrives at a form being disposed.
                 b_Sate = false;
-                str_RadarPktValid_List.Clear();
+                lock (str_RadarPktValid_List) str_RadarPktValid_List.Clear();
                 str_SaveData.Close();
                 str_SerialRecogn.Enabled = false;
                 str_FrameNum.Close();
@@ -553,26 +553,32 @@ namespace Radar_Tools
             string str_Path = path + "\\" + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + (remaind ? "_remaind" : "") + ".txt";
 
             IntPtr dataHandle = Marshal.AllocHGlobal(str_Line);
-            // The slice is taken before the removal so the records written are exactly the ones
-            // dropped from the buffer.
-            List<TargetInfo.RadarTargetInfoStruct> tempRTO = str_StoList.GetRange(0, str_Line);
-            str_StoList.RemoveRange(0, str_Line);
-
-            using (StreamWriter sw = new StreamWriter(str_Path, true, Encoding.UTF8))
+            try
             {
-                foreach (TargetInfo.RadarTargetInfoStruct tp in tempRTO)
+                // The slice is taken before the removal so the records written are exactly the ones
+                // dropped from the buffer; the handle thread adds to the buffer under the same lock.
+                List<TargetInfo.RadarTargetInfoStruct> tempRTO;
+                lock (str_StoList) { tempRTO = str_StoList.GetRange(0, str_Line); str_StoList.RemoveRange(0, str_Line); }
+
+                using (StreamWriter sw = new StreamWriter(str_Path, true, Encoding.UTF8))
                 {
-                    // Each record is one semicolon-separated line. Coordinates, speed, angle and
-                    // range are given to two decimals.
-                    sw.Write(string.Format("Time:{0};Type:{1};RCS:{2};X:{3};Y:{4};V:{5} m/s;A:{6} °;R:{7} m;ID:{8};", tp.SaveTime, tp.RadarType, tp.RCS, tp.XAxis.ToString("f2"), tp.YAxis.ToString("f2"), tp.Velocity.ToString("f2"), tp.Angle.ToString("f2"), tp.Range.ToString("f2"), tp.ID.ToString()) + "\r\n");
+                    foreach (TargetInfo.RadarTargetInfoStruct tp in tempRTO)
+                    {
+                        // Each record is one semicolon-separated line. Coordinates, speed, angle and
+                        // range are given to two decimals.
+                        sw.Write(string.Format("Time:{0};Type:{1};RCS:{2};X:{3};Y:{4};V:{5} m/s;A:{6} °;R:{7} m;ID:{8};", tp.SaveTime, tp.RadarType, tp.RCS, tp.XAxis.ToString("f2"), tp.YAxis.ToString("f2"), tp.Velocity.ToString("f2"), tp.Angle.ToString("f2"), tp.Range.ToString("f2"), tp.ID.ToString()) + "\r\n");
+                    }
+                    sw.Flush();
+                    sw.Close();
                 }
-                sw.Flush();
-                sw.Close();
+                tempRTO.Clear();
             }
-            tempRTO.Clear();
-            // Frees the unmanaged block allocated at the start of this method. It is reached only
-            // if writing did not throw.
-            Marshal.FreeHGlobal(dataHandle);
+            finally
+            {
+                // Frees the unmanaged block allocated at the start of this method, also when
+                // writing throws.
+                Marshal.FreeHGlobal(dataHandle);
+            }
         }
 
         private void SetFrameNum()

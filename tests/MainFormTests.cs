@@ -108,9 +108,10 @@ namespace Radar_Tools.Tests
         [Fact]
         public void Clusters_ChosenInClusterForm_InsideTheAzimuth_AreDrawnAtTheStatusFrame()
         {
-            // Moving cluster 5 straight ahead at 30 m, moving cluster 6 at about 45° (outside
-            // ±15°), stationary cluster 8 straight ahead.
-            new CanStub("701 05 52 D2 00 80 20 00 94", "701 06 52 D2 95 80 20 00 94", "701 08 52 D2 00 80 20 01 94", "600 03 00 00 00 00 00 00 00");
+            // Moving cluster 5 straight ahead at 30 m, closing at 2 m/s (10-bit longitudinal
+            // velocity 504, 9-bit lateral 256), moving cluster 6 at about 45° (outside ±15°),
+            // stationary cluster 8 straight ahead.
+            new CanStub("701 05 52 D2 00 7E 20 00 94", "701 06 52 D2 95 80 20 00 94", "701 08 52 D2 00 80 20 01 94", "600 03 00 00 00 00 00 00 00");
             foreach (string state in new[] { "Moving", "Oncoming", "Stationary", "Crossing", "CrossingStationary" })
                 ConfigXML.SetKeyValue("Cluster_" + state, "false");
             ConfigXML.SetKeyValue("Cluster_All", "true");
@@ -147,6 +148,7 @@ namespace Radar_Tools.Tests
             Assert.All(labels, label => Assert.StartsWith("ID=5 A=0.19° R= 30.00m", label));
             Assert.NotEmpty(frame);
             Assert.All(frame, cluster => Assert.Equal(5, cluster.ID));
+            Assert.All(frame, cluster => Assert.Equal(-2, cluster.Velocity, 2));
         }
 
         [Fact]
@@ -312,16 +314,29 @@ namespace Radar_Tools.Tests
         [Fact]
         public void MainForm_RestoresTheRadarModel_AndSwitchesLanguage()
         {
+            new CanStub(ObjectFrames);
             MainForm form = Open("1");
             ConfigXML.SetKeyValue("RadarName", "SR73");
-            string model = null, english = null;
+            string model = null, english = null, whileOpen = null;
+            bool stopped = false, disconnected = false;
 
             try
             {
                 Ui.ShowDialog(form, () =>
                 {
                     model = Ui.Get<ComboBox>(form, "cb_Type").Text;
+                    // Switching while connected and showing video keeps both buttons' close texts,
+                    // and the next clicks close.
+                    ComboBox kinds = Ui.Get<ComboBox>(form, "cb_Manufacturer");
+                    kinds.SelectedIndex = kinds.Items.Count - 1;
+                    Click(form, "but_Video_Click");
+                    Click(form, "but_OPEN_Click");
                     Click(form, "la_English_Click");
+                    whileOpen = Ui.Get<SkinButton>(form, "but_OPEN").Text + "|" + Ui.Get<SkinButton>(form, "but_Video").Text;
+                    Click(form, "but_Video_Click");
+                    Click(form, "but_OPEN_Click");
+                    stopped = !Ui.Get<AForge.Controls.VideoSourcePlayer>(form, "pic_videoSource").IsRunning;
+                    disconnected = !Ui.Get<bool>(form, "b_Sate");
                     english = Ui.Get<SkinButton>(form, "but_OPEN").Text;
                 });
             }
@@ -331,6 +346,9 @@ namespace Radar_Tools.Tests
             }
 
             Assert.Equal("SR73", model);
+            Assert.Equal("Disconnect|Close Camera", whileOpen);
+            Assert.True(stopped);
+            Assert.True(disconnected);
             Assert.Equal("Connect", english);
         }
 
@@ -371,19 +389,28 @@ namespace Radar_Tools.Tests
         public void CameraButton_WithoutPassword_IsRefused_AndStaysOpenable()
         {
             MainForm form = Open("1");
-            string text = null;
+            string text = null, afterUsb = null;
 
             Ui.ShowDialog(form, () =>
             {
-                Ui.Get<ComboBox>(form, "cb_Manufacturer").SelectedIndex = 0;
+                ComboBox kinds = Ui.Get<ComboBox>(form, "cb_Manufacturer");
+                kinds.SelectedIndex = 0;
                 Ui.Get<SkinTextBox>(form, "txt_Pass").Text = "";
                 Click(form, "but_Video_Click");
                 Pump(200);
                 text = Ui.Get<SkinButton>(form, "but_Video").Text;
+
+                // A listed USB camera that is gone when opened is reported, not shown as open.
+                kinds.SelectedIndex = kinds.Items.Add("Unplugged camera");
+                Ui.Get<SkinTextBox>(form, "txt_Pass").Text = "pw";
+                Click(form, "but_Video_Click");
+                Pump(200);
+                afterUsb = Ui.Get<SkinButton>(form, "but_Video").Text;
             });
 
-            Assert.Equal(new[] { MultiLanguage.LanguageText("ErrorInfo", "Error7") }, Ui.Messages);
+            Assert.Equal(new[] { MultiLanguage.LanguageText("ErrorInfo", "Error7"), MultiLanguage.LanguageText("ErrorInfo", "CameraOpenFail") }, Ui.Messages);
             Assert.Equal(MultiLanguage.LanguageText("MainForm", "but_Video"), text);
+            Assert.Equal(MultiLanguage.LanguageText("MainForm", "but_Video"), afterUsb);
         }
 
         [Fact]

@@ -60,23 +60,26 @@ namespace Radar_Tools.Camera
         /// 打开usb视频
         /// </summary>
         /// <param name="index"></param>
-        public void OpenUsbVideo(int index,VideoSourcePlayer vsp)
+        /// <returns>视频打开返回true,设备不存在或打开失败返回false</returns>
+        public bool OpenUsbVideo(int index,VideoSourcePlayer vsp)
         {
             try
             {
                 // index is a position in videoDevices, without the VideoCompare offset used in the
                 // combo box.
                 videoSource = new VideoCaptureDevice(videoDevices[index].MonikerString);
-                // The same index also picks the capability (resolution); this throws if the device
-                // has fewer capabilities, and the error is swallowed.
-                videoSource.VideoResolution = videoSource.VideoCapabilities[index];
+                // The device's first capability (resolution) is used; the device index does not
+                // count its capabilities.
+                videoSource.VideoResolution = videoSource.VideoCapabilities[0];
                 //绑定设备到视频源控件
                 vsp.VideoSource = videoSource;
                 //显示一个USB视频
                 vsp.Start();
+                return true;
             }
             catch
             {
+                return false;
             }
         }
         /// <summary>
