@@ -59,9 +59,9 @@ namespace Radar_Tools
             txt_Dis_Min.Text = ConfigXML.GetKeyString("Cluster_Dis_Min", "1");
             txt_Dis_Max.Text = ConfigXML.GetKeyString("Cluster_Dis_Max", "200");
             txt_Ang_Min.Text = ConfigXML.GetKeyString("Cluster_Ang_Min", "0");
-            txt_Ang_Max.Text = ConfigXML.GetKeyString("Cluster_Ang_Max", "120");
+            txt_Ang_Max.Text = ConfigXML.GetKeyString("Cluster_Ang_Max", "52");
             txt_RCS_Min.Text = ConfigXML.GetKeyString("Cluster_RCS_Min", "1");
-            txt_RCS_Max.Text = ConfigXML.GetKeyString("Cluster_RCS_Max", "100");
+            txt_RCS_Max.Text = ConfigXML.GetKeyString("Cluster_RCS_Max", "52");
         }
 
         /// <summary>

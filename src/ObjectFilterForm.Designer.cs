@@ -1316,7 +1316,7 @@ namespace Radar_Tools
         "0"};
             this.txt_Tra_Max.Location = new System.Drawing.Point(439, 284);
             this.txt_Tra_Max.Margin = new System.Windows.Forms.Padding(0);
-            this.txt_Tra_Max.MaxLength = 3;
+            this.txt_Tra_Max.MaxLength = 4;
             this.txt_Tra_Max.MinimumSize = new System.Drawing.Size(28, 28);
             this.txt_Tra_Max.MouseBack = null;
             this.txt_Tra_Max.MouseState = CCWin.SkinClass.ControlState.Normal;
@@ -1332,7 +1332,7 @@ namespace Radar_Tools
             this.txt_Tra_Max.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_Tra_Max.SkinTxt.ForeColor = System.Drawing.Color.Black;
             this.txt_Tra_Max.SkinTxt.Location = new System.Drawing.Point(5, 5);
-            this.txt_Tra_Max.SkinTxt.MaxLength = 3;
+            this.txt_Tra_Max.SkinTxt.MaxLength = 4;
             this.txt_Tra_Max.SkinTxt.Name = "BaseText";
             this.txt_Tra_Max.SkinTxt.Size = new System.Drawing.Size(110, 16);
             this.txt_Tra_Max.SkinTxt.TabIndex = 0;
@@ -1371,7 +1371,7 @@ namespace Radar_Tools
         "0"};
             this.txt_Tra_Min.Location = new System.Drawing.Point(262, 284);
             this.txt_Tra_Min.Margin = new System.Windows.Forms.Padding(0);
-            this.txt_Tra_Min.MaxLength = 3;
+            this.txt_Tra_Min.MaxLength = 4;
             this.txt_Tra_Min.MinimumSize = new System.Drawing.Size(28, 28);
             this.txt_Tra_Min.MouseBack = null;
             this.txt_Tra_Min.MouseState = CCWin.SkinClass.ControlState.Normal;
@@ -1387,7 +1387,7 @@ namespace Radar_Tools
             this.txt_Tra_Min.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_Tra_Min.SkinTxt.ForeColor = System.Drawing.Color.Black;
             this.txt_Tra_Min.SkinTxt.Location = new System.Drawing.Point(5, 5);
-            this.txt_Tra_Min.SkinTxt.MaxLength = 3;
+            this.txt_Tra_Min.SkinTxt.MaxLength = 4;
             this.txt_Tra_Min.SkinTxt.Name = "BaseText";
             this.txt_Tra_Min.SkinTxt.Size = new System.Drawing.Size(110, 16);
             this.txt_Tra_Min.SkinTxt.TabIndex = 0;

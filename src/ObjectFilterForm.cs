@@ -95,15 +95,15 @@ namespace Radar_Tools
             txt_ProN_Min.Text = ConfigXML.GetKeyString("Object_PorOn_Min", "10");
             txt_ProN_Max.Text = ConfigXML.GetKeyString("Object_PorOn_Max", "80");
             txt_ProM_Min.Text = ConfigXML.GetKeyString("Object_PorMo_Min", "1");
-            txt_ProM_Max.Text = ConfigXML.GetKeyString("Object_PorMo_Max", "200");
+            txt_ProM_Max.Text = ConfigXML.GetKeyString("Object_PorMo_Max", "128");
             txt_AREA_Min.Text = ConfigXML.GetKeyString("Object_Area_Min", "0");
-            txt_AREA_Max.Text = ConfigXML.GetKeyString("Object_Area_Max", "120");
+            txt_AREA_Max.Text = ConfigXML.GetKeyString("Object_Area_Max", "102");
             txt_RCS_Min.Text = ConfigXML.GetKeyString("Object_RCS_Min", "1");
-            txt_RCS_Max.Text = ConfigXML.GetKeyString("Object_RCS_Max", "100");
+            txt_RCS_Max.Text = ConfigXML.GetKeyString("Object_RCS_Max", "52");
             txt_Tra_Min.Text = ConfigXML.GetKeyString("Object_Tra_Min", "10");
             txt_Tra_Max.Text = ConfigXML.GetKeyString("Object_Tra_Max", "80");
             txt_SPLTR_Min.Text = ConfigXML.GetKeyString("Object_Left_Min", "1");
-            txt_SPLTR_Max.Text = ConfigXML.GetKeyString("Object_Left_Max", "200");
+            txt_SPLTR_Max.Text = ConfigXML.GetKeyString("Object_Left_Max", "128");
             txt_SPRTL_Min.Text = ConfigXML.GetKeyString("Object_Right_Min", "0");
             txt_SPRTL_Max.Text = ConfigXML.GetKeyString("Object_Right_Max", "120");
 

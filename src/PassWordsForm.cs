@@ -85,10 +85,11 @@ namespace Radar_Tools
         {
             try
             {
-                // All three fields are required, and each accepts at most 8 characters. Nothing is
-                // saved unless every check below passes.
+                // All three fields are required, and each accepts at most 8 characters; a new
+                // password of spaces alone counts as empty. Nothing is saved unless every check
+                // below passes.
                 if (string.IsNullOrEmpty(txt_CPass.Text) || string.IsNullOrEmpty(txt_TPass.Text) ||
-                    string.IsNullOrEmpty(txt_NPass.Text))
+                    string.IsNullOrEmpty(txt_NPass.Text.Trim()))
                 {
                     MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "Error7"),
                         MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -120,9 +121,9 @@ namespace Radar_Tools
                 str_Restart = 1;
                 this.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

@@ -322,7 +322,7 @@ namespace Radar_Tools
         private void DLLRename(string CANType)
         {
             // An empty or non-numeric channel throws here. The caller's catch then ends the login
-            // with no message.
+            // with the error's message.
             useSelectedCan = Convert.ToUInt32(CanIndex.Text);
             Microsoft.VisualBasic.Devices.Computer thisComputer;
             thisComputer = new Microsoft.VisualBasic.Devices.Computer();
@@ -396,8 +396,9 @@ namespace Radar_Tools
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CCWin.SkinControl;
 using NanoradarLib;
@@ -16,6 +17,30 @@ namespace Radar_Tools.Tests
                 Ui.Get<CheckBox>(form, name).Checked = Array.IndexOf(boxes, name) >= 0;
         }
 
+        /// <summary>
+        /// Removes keys from the settings file, as on a first start.
+        /// </summary>
+        private static void Forget(params string[] keys)
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "Config.xml");
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(file);
+            foreach (System.Xml.XmlElement node in doc.DocumentElement.SelectNodes("add").Cast<System.Xml.XmlElement>().ToList())
+                if (Array.IndexOf(keys, node.GetAttribute("key")) >= 0) doc.DocumentElement.RemoveChild(node);
+            doc.Save(file);
+        }
+
+        /// <summary>
+        /// Types into a text box key by key, as a user does, so its MaxLength applies.
+        /// </summary>
+        private static void Type(TextBox box, string text)
+        {
+            box.Text = "";
+            foreach (char c in text)
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+        }
+
         [Fact]
         public void RadarModeSet_Apply_SendsConfigurationToFoundRadar_AndLogs()
         {
@@ -25,14 +50,16 @@ namespace Radar_Tools.Tests
 
             Ui.ShowDialog(form, () =>
             {
-                TickOnly(form, "cb_Id", "cb_MaxDis", "cb_Mode");
+                TickOnly(form, "cb_Id", "cb_MaxDis", "cb_Mode", "cb_RlayMode");
                 Ui.Get<SkinTextBox>(form, "tb_Id").Text = "3";
                 Ui.Get<SkinTextBox>(form, "tb_MaxDis").Text = "160";
                 Ui.Get<ComboBox>(form, "cbb_Mode").SelectedIndex = 1;
+                Ui.Get<ComboBox>(form, "cbb_Rlay").SelectedIndex = 1;
                 Ui.Call(form, "but_Application_Click", null, EventArgs.Empty);
             });
 
-            Assert.Equal(new[] { "220 0B 14 00 00 0B 00 00 00" }, can.Sent());
+            // Relay Active: its enable bit and its value bit 1 in byte 5.
+            Assert.Equal(new[] { "220 0B 14 00 00 0B 03 00 00" }, can.Sent());
             Assert.True(form.IsSet);
             string written = File.ReadAllText(log);
             Assert.Contains("[INFO]设置雷达ID为3", written);
@@ -83,6 +110,8 @@ namespace Radar_Tools.Tests
         public void ClusterFilter_Apply_SendsSixFramesInOrder_AndSaves()
         {
             var can = new CanStub("60A 00 00 00 00 00 00 00 00");
+            // First start: the angle and RCS limits open with their defaults.
+            Forget("Cluster_Ang_Max", "Cluster_RCS_Max");
             Assert.True(Can_Functionl.Connect(0));
             var form = new ClusterFilterForm { con_Sign = true };
             try
@@ -94,8 +123,6 @@ namespace Radar_Tools.Tests
                     Ui.Get<SkinTextBox>(form, "txt_Num").Text = "100";
                     Ui.Get<SkinTextBox>(form, "txt_Dis_Min").Text = "1";
                     Ui.Get<SkinTextBox>(form, "txt_Dis_Max").Text = "200";
-                    Ui.Get<SkinTextBox>(form, "txt_Ang_Max").Text = "50";
-                    Ui.Get<SkinTextBox>(form, "txt_RCS_Max").Text = "50";
                     Ui.Call(form, "but_Application_Click", null, EventArgs.Empty);
                 });
             }
@@ -130,6 +157,8 @@ namespace Radar_Tools.Tests
         public void ObjectFilter_Apply_SendsTenFramesInOrder_With13BitLongitudinalLimits()
         {
             var can = new CanStub("60A 00 00 00 00 00 00 00 00");
+            // First start: the limits open with their defaults.
+            Forget("Object_PorMo_Max", "Object_Area_Max", "Object_RCS_Max", "Object_Left_Max");
             Assert.True(Can_Functionl.Connect(0));
             var form = new ObjectFilterForm();
             try
@@ -140,8 +169,7 @@ namespace Radar_Tools.Tests
                         Ui.Get<CheckBox>(form, "cb_" + box).Checked = box == 'B';
                     Ui.Get<SkinTextBox>(form, "txt_Por_Min").Text = "-500";
                     Ui.Get<SkinTextBox>(form, "txt_Por_Max").Text = "1138";
-                    foreach (string limit in new[] { "txt_ProM_Max", "txt_AREA_Max", "txt_RCS_Max", "txt_SPLTR_Max" })
-                        Ui.Get<SkinTextBox>(form, limit).Text = "50";
+                    Type(Ui.Get<SkinTextBox>(form, "txt_Tra_Min").SkinTxt, "-400");
                     Ui.Call(form, "but_Application_Click", null, EventArgs.Empty);
                 });
             }
@@ -157,6 +185,7 @@ namespace Radar_Tools.Tests
             Assert.Equal("202 C2 00 00 00 00 00 00 00", sent[1]);
             Assert.Equal("202 D6 00 00 1F FE 00 00 00", sent[2]);
             Assert.Equal("True", ConfigXML.GetKeyString("Object_B", null));
+            Assert.Equal("-400", ConfigXML.GetKeyString("Object_Tra_Min", null));
         }
     }
 }

@@ -248,7 +248,8 @@ namespace Radar_Tools.Interface
                 if (cb_RlayMode.Checked && cbb_Rlay.SelectedIndex != -1)
                 {//Rlay模式存在
                     canBuf[5] |= 0x01;//Rlay模式使能
-                    canBuf[5] |= (byte)cbb_Rlay.SelectedIndex;
+                    // The relay value sits in bit 1 of byte 5, above its enable bit; Active gives 0x03.
+                    canBuf[5] |= (byte)((cbb_Rlay.SelectedIndex & 0x01) << 1);
                 }
                 if(cb_Power.Checked && cbb_Power.SelectedIndex != -1)
                 {//雷达功率存在
