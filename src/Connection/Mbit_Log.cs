@@ -15,6 +15,8 @@ namespace Radar_Tools.Connection
         //设置日志个数
         private static uint LogCount = 0;
         private static string LogFile = null;
+        // Whether ZIPThreadCallback wrote the whole zip.
+        private static bool ZipDone = false;
 
         //压缩线程初始化
         private static System.Threading.ThreadStart ZIPThread = new System.Threading.ThreadStart(ZIPThreadCallback);
@@ -46,8 +48,9 @@ namespace Radar_Tools.Connection
                 // Join blocks until the zip is written, so the upload below reads a finished
                 // archive; the extra thread gives no concurrency here.
                 ZThread.Join();
-                // The zip sits next to the folder, e.g. BaseDirectory + "Log.zip", not inside it.
-                http.HttpUploadFile("https://upload.example:33335/file/upload", LogPath + ".zip", nvc);//上传文件到指定URL
+                // The zip sits next to the folder, e.g. BaseDirectory + "Log.zip", not inside it;
+                // a failed zip is not uploaded.
+                if (ZipDone) http.HttpUploadFile("https://upload.example:33335/file/upload", LogPath + ".zip", nvc);//上传文件到指定URL
             }
             else
             {
@@ -60,7 +63,7 @@ namespace Radar_Tools.Connection
         public static void ZIPThreadCallback() //单独线程压缩
         {
             ZipFloClass Zip = new ZipFloClass();
-            Zip.ZipFile(LogPath, LogPath + ".zip");
+            ZipDone = Zip.ZipFile(LogPath, LogPath + ".zip");
         }
         /// <summary>
         /// Version 3.0 增加日志逻辑，和多次创建单个10MB以下日志得功能，当超过10MB自动创建新Log      
@@ -95,11 +98,13 @@ namespace Radar_Tools.Connection
             //Log大小超过10MB重新创建Log写入           
             else
             {
+                // Today's files are probed from the full one on: each full file moves LogCount to
+                // the next index, and the first missing or smaller file is written to.
                 foreach (var file in files)
                 {
-                    LogFile = file;
+                    LogFile = LogPath + "\\" + "Car_" + DateTime.Now.ToString("yyyyMMdd") + "_" + LogCount.ToString() + ".log";
                     FileInfo fileInfo1 = new FileInfo(LogFile);
-                    if (fileInfo.Length < (1024 * 1024 * 10))
+                    if (!fileInfo1.Exists || fileInfo1.Length < (1024 * 1024 * 10))
                     {
                         break;
                     }
@@ -108,10 +113,10 @@ namespace Radar_Tools.Connection
                 }
 
 
-                // The file index is rebuilt with the incremented LogCount; FileMode.Create
-                // truncates any file already at that name.
+                // The file index is rebuilt with the incremented LogCount; FileMode.Append keeps
+                // what a file already at that name holds.
                 postPath = LogPath + "\\" + "Car_" + DateTime.Now.ToString("yyyyMMdd") + "_" + LogCount.ToString() + ".log";
-                FileStream fs2 = new FileStream(postPath, FileMode.Create);
+                FileStream fs2 = new FileStream(postPath, FileMode.Append);
                 fs2.Write(buffer, 0, buffer.Length);
                 fs2.Close();
             }

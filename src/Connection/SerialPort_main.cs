@@ -609,26 +609,36 @@ namespace Radar_Tools.Connection
             if (!comPort.IsOpen)
                 comPort.Open();
 
-            // Old bytes are dropped first so the reply is not mixed with earlier traffic.
-            comPort.DiscardInBuffer();                      //清缓冲区
-            comPort.Write(SendData, 0, SendData.Length);    //发送数据
-
-            int i = 0;
-            int length = 0;
-            // Overtime counts Sleep(1) rounds; it is only roughly milliseconds, since Sleep
-            // granularity is often longer.
-            while (i++ < Overtime)
+            // The receive handler is unhooked until the reply is read, so it does not take the
+            // reply's bytes.
+            comPort.DataReceived -= comPort_DataReceived;
+            try
             {
+                // Old bytes are dropped first so the reply is not mixed with earlier traffic.
+                comPort.DiscardInBuffer();                      //清缓冲区
+                comPort.Write(SendData, 0, SendData.Length);    //发送数据
+
+                int i = 0;
+                int length = 0;
+                // Overtime counts Sleep(1) rounds; it is only roughly milliseconds, since Sleep
+                // granularity is often longer.
+                while (i++ < Overtime)
+                {
+                    if (comPort.BytesToRead >= ReceiveData.Length)
+                        break;
+
+                    System.Threading.Thread.Sleep(1);
+                }            
+                //数据接收结束
                 if (comPort.BytesToRead >= ReceiveData.Length)
-                    break;
+                    length = comPort.Read(ReceiveData, 0, ReceiveData.Length);
 
-                System.Threading.Thread.Sleep(1);
-            }            
-            //数据接收结束
-            if (comPort.BytesToRead >= ReceiveData.Length)
-                length = comPort.Read(ReceiveData, 0, ReceiveData.Length);
-
-            return length;
+                return length;
+            }
+            finally
+            {
+                comPort.DataReceived += comPort_DataReceived;
+            }
         }
         #endregion
     }

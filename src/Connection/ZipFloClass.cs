@@ -9,11 +9,12 @@ using System.IO;
 namespace Radar_Tools.Connection
 {
     /// <summary>
-    /// Compresses the top-level files of one folder into a single zip.
+    /// Compresses the top-level files of one folder into a single zip. Returns false when the
+    /// folder or a file cannot be read or the zip cannot be written.
     /// </summary>
     public class ZipFloClass
     {
-        public void ZipFile(string dirPath, string zipFilePath)
+        public bool ZipFile(string dirPath, string zipFilePath)
         {
             try
             {
@@ -54,10 +55,12 @@ namespace Radar_Tools.Connection
                     zipStream.Finish();
                     zipStream.Close();
                 }
+                return true;
             }
             catch (Exception)
             {
                 // 压缩文件时发生错误的处理
+                return false;
             }
         }
     }

@@ -134,10 +134,12 @@ public class http
         WebResponse response = null;
         try//抓异常
         {
-            // The request is only sent to the server here; the response body is not read.
+            // The request is only sent to the server here; the response body is not read, and
+            // the response is closed so its connection is given back.
             response = webrequest.GetResponse();
             Stream s = response.GetResponseStream();
             StreamReader sr = new StreamReader(s);
+            response.Close();
         }
         catch (Exception ex)
         {
@@ -146,6 +148,8 @@ public class http
                 response.Close();
                 response = null;
             }
+            // The failure goes to the caller, as the writing above does.
+            throw;
         }
         finally
         {
