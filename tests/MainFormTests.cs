@@ -269,8 +269,9 @@ namespace Radar_Tools.Tests
                 RadarData view = Application.OpenForms.OfType<RadarData>().Single();
                 ListView list = Ui.Get<ListView>(view, "lv_Targets");
                 // The version read takes frames from the same channel, so a frame can close
-                // without an object or its class: wait for one that kept all four.
-                for (int i = 0; i < 100 && (rows == null || rows.Length < 2 || rows.Any(row => row[7] == "0")); i++)
+                // without an object or its class, or run on past a taken status frame and hold
+                // an object twice: wait for one that kept all four once.
+                for (int i = 0; i < 100 && (rows == null || rows.Length != 2 || rows.Any(row => row[7] == "0")); i++)
                 {
                     Pump(20);
                     rows = list.Items.Cast<ListViewItem>().Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
