@@ -46,7 +46,7 @@ namespace Radar_Tools
 
                 // The manual is expected under NSM_77_Help next to the executable. If it cannot be
                 // opened, the catch shows the same error.
-                System.Diagnostics.Process.Start(Application.StartupPath.ToString() + "\\NSM_77_Help\\" + pdf + ".pdf");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\NSM_77_Help\\" + pdf + ".pdf");
 
             }
             catch (Exception)
@@ -66,9 +66,9 @@ namespace Radar_Tools
             {
                 case "Camera":
                     ConfigXML.SetKeyValue("CameraManufacturer", cb_Manufacturer.SelectedIndex.ToString());
-                    ConfigXML.SetKeyValue("CameraUser", this.txt_Name.Text.ToString());
+                    ConfigXML.SetKeyValue("CameraUser", this.txt_Name.Text);
                     ConfigXML.SetKeyValue("CameraPassWord", this.txt_Pass.Text.Trim());
-                    ConfigXML.SetKeyValue("CameraIP", this.txt_IP.Text.ToString());
+                    ConfigXML.SetKeyValue("CameraIP", this.txt_IP.Text);
                     break;
                 case "Chart":
                     ConfigXML.SetKeyValue("AreaX", txt_X.Text.Trim());
@@ -473,7 +473,7 @@ namespace Radar_Tools
                             {
                                 if (PubClass.CheckPlotAzimuth(RadarTargetInfoF.Angle, str_Az) &&
                                     RadarTargetInfoF.Range >
-                                    (isOpenA ? str_Y_Min : (double) 0))
+                                    (isOpenA ? str_Y_Min : 0))
                                 {
                                     if (string.Compare(NanoradarLib.UserInfo.GetInstance().TarteData, "Checked", true) ==
                                         0)
@@ -514,7 +514,7 @@ namespace Radar_Tools
 
                         // Only the lowest set alarm bit is shown. With val 0x06, for example, only
                         // pic_Ar1 is visible, and with 0 every icon is hidden.
-                        AlarmStatus(Convert.ToByte(radarPktValid_T.Param[1] & 0xFF));
+                        AlarmStatus(radarPktValid_T.Param[1]);
 
                         break;
                     case 0x402:
@@ -739,48 +739,48 @@ namespace Radar_Tools
             // Cluster frame layout: longitudinal distance is 13 bits, byte 1 as the high 8 and the
             // top 5 bits of byte 2, scaled by 0.2 m with offset -500, so a raw 2500 gives 0 m and
             // a raw 0 gives -500 m.
-            double param_6 = (obj.Param[1] << 5) + ((obj.Param[2] & 0xF8) >> 3);
-            param_6 = param_6 * 0.2 - 500;
+            double distLong = (obj.Param[1] << 5) + ((obj.Param[2] & 0xF8) >> 3);
+            distLong = distLong * 0.2 - 500;
             // Lateral distance uses only the low 2 bits of byte 2 here, giving 10 bits at 0.2 m
             // with offset -102.3, so a raw 0 gives -102.3 m and a raw 1023 gives 102.3 m.
-            double param_5 = ((obj.Param[2] & 0x3) << 8) + obj.Param[3];
-            param_5 = param_5 * 0.2 - 102.3;
+            double distLat = ((obj.Param[2] & 0x3) << 8) + obj.Param[3];
+            distLat = distLat * 0.2 - 102.3;
             // Longitudinal velocity is 10 bits, byte 4 high and the top 2 bits of byte 5, at 0.25
             // m/s with offset -128, so a raw 512 gives 0 m/s.
-            double param_4 = (obj.Param[4] << 2) + ((obj.Param[5] & 0XC0) >> 6);
-            param_4 = param_4 * 0.25 - 128;
+            double velLong = (obj.Param[4] << 2) + ((obj.Param[5] & 0XC0) >> 6);
+            velLong = velLong * 0.25 - 128;
             // Lateral velocity is 9 bits, the low 6 of byte 5 and the top 3 of byte 6, at 0.25 m/s
             // with offset -64, so a raw 256 gives 0 m/s.
-            double param_3 = ((obj.Param[5] & 0X3F) << 3) + ((obj.Param[6] & 0XE0) >> 5);
-            param_3 = param_3 * 0.25 - 64;
+            double velLat = ((obj.Param[5] & 0X3F) << 3) + ((obj.Param[6] & 0XE0) >> 5);
+            velLat = velLat * 0.25 - 64;
             // The low 3 bits of byte 6 are the dynamic property that the motion filter below
             // compares against 0, 1, 2, 5 and 6.
-            double param_2 = obj.Param[6] & 0x7;
-            double param_1 = obj.Param[7];
+            double dynProp = obj.Param[6] & 0x7;
+            double rcs = obj.Param[7];
             // RCS is byte 7 at 0.5 dBsm with offset -64, covering -64 to 63.5.
-            param_1 = param_1 * 0.5 - 64;
+            rcs = rcs * 0.5 - 64;
 
             //目标编号
             RadarTrack_Cls.til_ID = obj.Param[0];
 
             //目标横向距离(单位:m , 分辨率:0.2m , 负数:向雷达左侧测量 , 正数:向雷达右侧测量)
-            RadarTrack_Cls.til_DistLat = (float)param_5;
+            RadarTrack_Cls.til_DistLat = (float)distLat;
 
             //目标纵向距离(单位:m , 分辨率:0.2m , 正数:雷达前方 , 负数:雷达后方)
-            RadarTrack_Cls.til_DistLong = (float)param_6;
+            RadarTrack_Cls.til_DistLong = (float)distLong;
 
             //目标横向速度(单位:m/s , 分辨率:0.25m/s , 负数:向雷达左侧速度 , 正数:向雷达右侧速度)
-            RadarTrack_Cls.til_VerlLat = (float)param_3;
+            RadarTrack_Cls.til_VerlLat = (float)velLat;
 
             //目标纵向速度(单位:m/s , 分辨率:0.25m/s , 正数:雷达前方速度 , 负数:雷达后方速度)
-            RadarTrack_Cls.til_VerlLong = (float)param_4;
-            RadarTrack_Cls.til_DynProp = (float)param_2;
+            RadarTrack_Cls.til_VerlLong = (float)velLong;
+            RadarTrack_Cls.til_DynProp = (float)dynProp;
 
             //目标类型,此处不解析
             RadarTrack_Cls.til_Class = 0;
 
             //雷达反射面积 (单位:dBcm2 , 分辨率:0.5dBcm2 , 值域范围:-64~63.5)
-            RadarTrack_Cls.til_RCS = (float)param_1;
+            RadarTrack_Cls.til_RCS = (float)rcs;
 
             //雷达全目标
             switch (NanoradarLib.ClusterSate.GetInstance().Cluster_All)
@@ -790,22 +790,22 @@ namespace Radar_Tools
                     return;
                 case "UnChecked":
                     //运动目标
-                    if ((NanoradarLib.ClusterSate.GetInstance().Cluster_Moving.Equals("Checked")) && (param_2 == 0))
+                    if ((NanoradarLib.ClusterSate.GetInstance().Cluster_Moving.Equals("Checked")) && (dynProp == 0))
                         SetData(ref RadarTrack_Cls, ref RadarTargetInfo);
                     break;
                 default:
                     return;
             }
             //来向与静止目标
-            if ((NanoradarLib.ClusterSate.GetInstance().Cluster_Oncoming.Equals("Checked")) && (param_2 == 2))
+            if ((NanoradarLib.ClusterSate.GetInstance().Cluster_Oncoming.Equals("Checked")) && (dynProp == 2))
                 SetData(ref RadarTrack_Cls, ref RadarTargetInfo);
-            else if ((NanoradarLib.ClusterSate.GetInstance().Cluster_Stationary.Equals("Checked")) && (param_2 == 1))
+            else if ((NanoradarLib.ClusterSate.GetInstance().Cluster_Stationary.Equals("Checked")) && (dynProp == 1))
                 SetData(ref RadarTrack_Cls, ref RadarTargetInfo);
             //横穿目标
-            if ((NanoradarLib.ClusterSate.GetInstance().Cluster_Crossing.Equals("Checked")) && (param_2 == 6))
+            if ((NanoradarLib.ClusterSate.GetInstance().Cluster_Crossing.Equals("Checked")) && (dynProp == 6))
                 SetData(ref RadarTrack_Cls, ref RadarTargetInfo);
             else if ((NanoradarLib.ClusterSate.GetInstance().Cluster_CrossingStationary.Equals("Checked")) &&
-                     (param_2 == 5))
+                     (dynProp == 5))
                 SetData(ref RadarTrack_Cls, ref RadarTargetInfo);
         }
 
@@ -821,32 +821,32 @@ namespace Radar_Tools
 
                 TargetInfo.TargetInfoList RadarTrack = new TargetInfo.TargetInfoList();
                 //0.2
-                float temp2 = ((7 & obj.Param[2]) << 8) + obj.Param[3];
-                temp2 = (float)(temp2 * 0.2);
-                temp2 = (float)(temp2 - 204.6);
+                float distLat = ((7 & obj.Param[2]) << 8) + obj.Param[3];
+                distLat = (float)(distLat * 0.2);
+                distLat = (float)(distLat - 204.6);
                 //11
-                decimal tempy = ((obj.Param[1] << 5) + ((obj.Param[2] >> 3) & 31));
+                decimal distLong = ((obj.Param[1] << 5) + ((obj.Param[2] >> 3) & 31));
                 //0.2
-                tempy = (tempy * 0.2m - 500);
+                distLong = (distLong * 0.2m - 500);
                 //0.25
-                decimal tempx = ((obj.Param[5] & 0x3F) << 3) + ((obj.Param[6] >> 5) & 0x7);
-                tempx = (tempx * 0.25m - 64);
+                decimal velLat = ((obj.Param[5] & 0x3F) << 3) + ((obj.Param[6] >> 5) & 0x7);
+                velLat = (velLat * 0.25m - 64);
                 //0.25
-                decimal tempvx = ((obj.Param[4] << 2) + ((obj.Param[5] >> 6) & 0x3));
-                tempvx = (tempvx * 0.25m - 128);
+                decimal velLong = ((obj.Param[4] << 2) + ((obj.Param[5] >> 6) & 0x3));
+                velLong = (velLong * 0.25m - 128);
                 //目标类型
                 float type = obj.Param[6] & 7;
                 //分类产生的置信度
-                float confidence = (byte)((obj.Param[6] & 24) >> 3);
+                float confidence = (obj.Param[6] & 24) >> 3;
                 //RCS (Radar Cross Section)雷达反射截面积
                 //0.5
                 decimal rcs = obj.Param[7];
                 rcs = rcs * 0.5m - 64;
                 RadarTrack.til_ID = obj.Param[0];
-                RadarTrack.til_DistLat = temp2;
-                RadarTrack.til_DistLong = (float)tempy;
-                RadarTrack.til_VerlLat = (float)tempx;
-                RadarTrack.til_VerlLong = (float)tempvx;
+                RadarTrack.til_DistLat = distLat;
+                RadarTrack.til_DistLong = (float)distLong;
+                RadarTrack.til_VerlLat = (float)velLat;
+                RadarTrack.til_VerlLong = (float)velLong;
                 RadarTrack.til_DynProp = type;
 
 
@@ -905,28 +905,28 @@ namespace Radar_Tools
             {
                 this.Invoke(new MethodInvoker(() =>
                 {
-                    pic_Ar0.Visible = ((Radar(val) == 0 ? 1 : 0) != 0);
+                    pic_Ar0.Visible = LowestSetBit(val) == 0;
                     label1.Visible = pic_Ar0.Visible;
 
-                    pic_Ar1.Visible = ((Radar(val) == 1 ? 1 : 0) != 0);
+                    pic_Ar1.Visible = LowestSetBit(val) == 1;
                     label2.Visible = pic_Ar1.Visible;
 
-                    pic_Ar2.Visible = ((Radar(val) == 2 ? 1 : 0) != 0);
+                    pic_Ar2.Visible = LowestSetBit(val) == 2;
                     label4.Visible = pic_Ar2.Visible;
 
-                    pic_Ar3.Visible = ((Radar(val) == 3 ? 1 : 0) != 0);
+                    pic_Ar3.Visible = LowestSetBit(val) == 3;
                     label5.Visible = pic_Ar3.Visible;
 
-                    pic_Ar4.Visible = ((Radar(val) == 4 ? 1 : 0) != 0);
+                    pic_Ar4.Visible = LowestSetBit(val) == 4;
                     label6.Visible = pic_Ar4.Visible;
 
-                    pic_Ar5.Visible = ((Radar(val) == 5 ? 1 : 0) != 0);
+                    pic_Ar5.Visible = LowestSetBit(val) == 5;
                     label7.Visible = pic_Ar5.Visible;
 
-                    pic_Ar6.Visible = ((Radar(val) == 6 ? 1 : 0) != 0);
+                    pic_Ar6.Visible = LowestSetBit(val) == 6;
                     label8.Visible = pic_Ar6.Visible;
 
-                    pic_Ar7.Visible = ((Radar(val) == 7 ? 1 : 0) != 0);
+                    pic_Ar7.Visible = LowestSetBit(val) == 7;
                     label9.Visible = pic_Ar7.Visible;
                 }));
             }
@@ -937,19 +937,15 @@ namespace Radar_Tools
 
         }
 
-        public int Radar(byte val)
+        public int LowestSetBit(byte val)
         {
-            byte radar = 0x01;
-
             //返回val中最低置位的位序号,无置位返回-1
-            for (byte i = 0; i < 8; i++)
+            for (int i = 0; i < 8; i++)
             {
                 // The loop tests bits from 0 upward, so the lowest set bit wins.
-                radar = Convert.ToByte(1 << i);
-                byte result = Convert.ToByte(val & radar);
-                if (result == radar)
+                if ((val & (1 << i)) != 0)
                 {
-                    return Convert.ToInt16(i);
+                    return i;
 
                 }
 
