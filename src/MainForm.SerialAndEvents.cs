@@ -40,14 +40,14 @@ namespace Radar_Tools
                 // 5 bits of Param[2] as the low bits, in 0.2 m steps offset by -500, so the range
                 // is -500 to 1138.2. Example: Param[1]=78, Param[2]=0x20 gives 78*32+4=2500, and
                 // 2500*0.2-500 = 0.
-                areaInfo.p_LongOne = (((obj_T.Param[1] << 5) + (obj_T.Param[2] >> 3)) * (decimal)0.2 - 500);
+                areaInfo.p_LongOne = (((obj_T.Param[1] << 5) + (obj_T.Param[2] >> 3)) * 0.2m - 500);
                 // Lateral coordinate is 11 bits: the low 3 bits of Param[2] are the high part and
                 // Param[3] is the low part, in 0.2 m steps offset by -204.6, so the range is
                 // -204.6 to 204.8. A raw value of 1023 gives 0.
-                areaInfo.p_LatOne = (((obj_T.Param[2] & 0x07) << 8) + obj_T.Param[3]) * (decimal)0.2 - (decimal)204.6;
+                areaInfo.p_LatOne = (((obj_T.Param[2] & 0x07) << 8) + obj_T.Param[3]) * 0.2m - 204.6m;
 
-                areaInfo.p_LongTwo = (((obj_T.Param[4] << 5) + (obj_T.Param[5] >> 3)) * (decimal)0.2 - 500);
-                areaInfo.p_LatTwo = (((obj_T.Param[5] & 0x07) << 8) + obj_T.Param[6]) * (decimal)0.2 - (decimal)204.6;
+                areaInfo.p_LongTwo = (((obj_T.Param[4] << 5) + (obj_T.Param[5] >> 3)) * 0.2m - 500);
+                areaInfo.p_LatTwo = (((obj_T.Param[5] & 0x07) << 8) + obj_T.Param[6]) * 0.2m - 204.6m;
                 areaInfo.isFirst = false;
                 this.Invoke(new MethodInvoker(() =>
                 {
@@ -205,7 +205,7 @@ namespace Radar_Tools
                         UInt16 Range_c1 = (UInt16)(e.DataReceived.Param[6] * 256 + e.DataReceived.Param[7]);//测试修改 byte数据类型为UInt16接受
                         UInt16 Range_c2 = (UInt16)(e.DataReceived.Param[2] * 256 + e.DataReceived.Param[3]);
                         UInt16 Range_c3 = (UInt16)(e.DataReceived.Param[4] * 256 + e.DataReceived.Param[5]);
-                        string str_ctime = "";
+                        string rangeLabel = "";
                         if (Range_c1 != 0xFFFF)
                         {
                             double str_C1_Range = Range_c1 * 0.01;
@@ -219,7 +219,7 @@ namespace Radar_Tools
                             {
                                 lock (str_StoList) this.str_StoList.Add(RadarTargetInfo);
                             }
-                            str_ctime += "RangeFir=" + str_C1_Range.ToString() + "m          ";
+                            rangeLabel += "RangeFir=" + str_C1_Range.ToString() + "m          ";
                         }
                         else
                         {
@@ -239,7 +239,7 @@ namespace Radar_Tools
                             {
                                 lock (str_StoList) this.str_StoList.Add(RadarTargetInfo);
                             }
-                            str_ctime += "RangeSec=" + str_C2_Range.ToString() + "m          ";
+                            rangeLabel += "RangeSec=" + str_C2_Range.ToString() + "m          ";
                         }
                         else
                         {
@@ -258,7 +258,7 @@ namespace Radar_Tools
                             {
                                 lock (str_StoList) this.str_StoList.Add(RadarTargetInfo);
                             }
-                            str_ctime += "RangeThr=" + str_C3_Range.ToString() + "m";
+                            rangeLabel += "RangeThr=" + str_C3_Range.ToString() + "m";
                         }
                         else
                         {
@@ -269,7 +269,7 @@ namespace Radar_Tools
                         // target.
                         if (Range_c1 != 0xFFFF || Range_c2 != 0xFFFF || Range_c3 != 0xFFFF)
                         {
-                            lpp.TextData = new string[] { str_ctime };
+                            lpp.TextData = new string[] { rangeLabel };
                         }
                         else
                         {
@@ -394,10 +394,10 @@ namespace Radar_Tools
                                 // because Param[0] here also carries the valid flag (bit 7) and
                                 // the activation flag (bit 6). Corner one uses Param[2..4] and
                                 // corner two uses Param[5..7].
-                                areaInfo.p_LatOne = (((radarPktValid_T.Param[3] & 0x07) << 8) + radarPktValid_T.Param[4]) * (decimal)0.2 - (decimal)204.6;
-                                areaInfo.p_LongOne = ((radarPktValid_T.Param[2] << 5) + (radarPktValid_T.Param[3] >> 3)) * (decimal)0.2 - 500;
-                                areaInfo.p_LatTwo = (((radarPktValid_T.Param[6] & 0x07) << 8) + radarPktValid_T.Param[7]) * (decimal)0.2 - (decimal)204.6;
-                                areaInfo.p_LongTwo = ((radarPktValid_T.Param[5] << 5) + (radarPktValid_T.Param[6] >> 3)) * (decimal)0.2 - 500;
+                                areaInfo.p_LatOne = (((radarPktValid_T.Param[3] & 0x07) << 8) + radarPktValid_T.Param[4]) * 0.2m - 204.6m;
+                                areaInfo.p_LongOne = ((radarPktValid_T.Param[2] << 5) + (radarPktValid_T.Param[3] >> 3)) * 0.2m - 500;
+                                areaInfo.p_LatTwo = (((radarPktValid_T.Param[6] & 0x07) << 8) + radarPktValid_T.Param[7]) * 0.2m - 204.6m;
+                                areaInfo.p_LongTwo = ((radarPktValid_T.Param[5] << 5) + (radarPktValid_T.Param[6] >> 3)) * 0.2m - 500;
                                 areaInfo.maxOutNum = (UInt16)(radarPktValid_T.Param[0] & 0x3F);
                                 areaInfo.isFirst = false;
                                 this.Invoke(new MethodInvoker(() =>
@@ -564,7 +564,7 @@ namespace Radar_Tools
             // Dividing by 360 instead of 180 gives the tangent of half the angle, so the two lines
             // together span the full angle. Example: 60 degrees with X=10 gives Y≈5.77 on each
             // side.
-            double temp = Math.Tan(str_Angle * 3.141592653589793115997963468544185161590576171875 / 360);
+            double temp = Math.Tan(str_Angle * Math.PI / 360);
             double str_Y = str_X * temp;
             GraphicsLinePlot(str_Y, str_X);
             GraphicsLinePlot(str_Y, -str_X);

@@ -126,14 +126,14 @@ namespace Radar_Tools.Interface
                 {//最小碰撞时间存在
                     // Text that is not a number makes Parse throw into the catch below.
                     decimal minTime = decimal.Parse(tb_MinTime.Text);
-                    if (minTime < 0 || minTime > (decimal)25.5)
+                    if (minTime < 0 || minTime > 25.5m)
                     {
                         MessageBox.Show(NanoradarLib.MultiLanguage.LanguageText("CollisionForm", "Msg_MinTime"), NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     canBuf[0] |= 0x08;//最小碰撞时间有效
                     // Byte 1 holds the time in 0.1 s steps: 2.5 s gives 0x19, 25.5 s gives 0xFF.
-                    canBuf[1] = (byte)Math.Round(minTime / (decimal)0.1);
+                    canBuf[1] = (byte)Math.Round(minTime / 0.1m);
                 }
                 // Byte 0 flags: bit 0 warning reset, bit 1 activation, bit 3 minimum time valid,
                 // bit 7 clear regions.

@@ -151,12 +151,12 @@ namespace Radar_Tools.Interface
                 decimal latTwo = decimal.Parse(tb_LatTwo.Text);
                 // The ranges are those the 13-bit and 11-bit raw values of the area reply can
                 // carry: raw 0-8191 and 0-2047 in 0.2 m steps.
-                if (longOne < -500 || longOne > (decimal)1138.2 || longTwo < -500 || longTwo > (decimal)1138.2)
+                if (longOne < -500 || longOne > 1138.2m || longTwo < -500 || longTwo > 1138.2m)
                 {//纵向 -500至1138.2
                     MessageBox.Show(NanoradarLib.MultiLanguage.LanguageText("AreaSetForm", "Msg_Long"), NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                if (latOne < (decimal)-204.6 || latOne > (decimal)204.8 || latTwo < (decimal)-204.6 || latTwo > (decimal)204.8)
+                if (latOne < -204.6m || latOne > 204.8m || latTwo < -204.6m || latTwo > 204.8m)
                 {//横向 -204.6至204.8
                     MessageBox.Show(NanoradarLib.MultiLanguage.LanguageText("AreaSetForm", "Msg_Lat"), NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -207,8 +207,8 @@ namespace Radar_Tools.Interface
         /// </summary>
         private static void SetCorner(byte[] buf, int index, decimal lon, decimal lat)
         {
-            int lonRaw = (int)Math.Round((lon + 500) / (decimal)0.2);
-            int latRaw = (int)Math.Round((lat + (decimal)204.6) / (decimal)0.2);
+            int lonRaw = (int)Math.Round((lon + 500) / 0.2m);
+            int latRaw = (int)Math.Round((lat + 204.6m) / 0.2m);
             buf[index] = (byte)(lonRaw >> 5);
             buf[index + 1] = (byte)(((lonRaw & 0x1F) << 3) | (latRaw >> 8));
             buf[index + 2] = (byte)(latRaw & 0xFF);
