@@ -239,7 +239,7 @@ namespace Radar_Tools
                 lpy.Pen.Width = 1;
                 lpy.Color = Color.Black;
                 lpy.AbscissaData = new double[] { -areaX, areaX };
-                lpy.OrdinateData = new double[] { 00, 0 };
+                lpy.OrdinateData = new double[] { 0, 0 };
                 myPlot.Add(lpy);
                 #endregion
                 #region 角度线条图形
@@ -273,11 +273,11 @@ namespace Radar_Tools
                 {
                     /*添加车道线图形*/
                     int carRoadNum = int.Parse(ConfigXML.GetKeyString("CarRoadNum", "3"));      //车道数量
-                    double carRoadWidth = double.Parse(ConfigXML.GetKeyString("CarRoadWidth", "3.75")); ;     //车道宽度
+                    double carRoadWidth = double.Parse(ConfigXML.GetKeyString("CarRoadWidth", "3.75"));     //车道宽度
                     // Lanes are centred on x = 0, so the leftmost lane line sits at minus half the
                     // total width. For 3 lanes of 3.75 the leftmost line is at -5.625 and xMax
                     // becomes 5.625.
-                    double carRoadValue = carRoadWidth * carRoadNum * 1 * -0.5;     //车道生成最左边值
+                    double carRoadValue = carRoadWidth * carRoadNum * -0.5;     //车道生成最左边值
                     xMin = carRoadValue;
                     xMax = carRoadValue + (carRoadWidth * carRoadNum);
                     // carRoadNum lanes need carRoadNum + 1 boundary lines, so the loop runs one
@@ -436,7 +436,7 @@ namespace Radar_Tools
                 if (cb_Manufacturer.SelectedIndex == -1) { return; }
                 // The button's current text decides whether this click opens or closes, so it must
                 // match the localized text; LoadLanguage keeps the close text while video is open.
-                if (but_Video.Text.ToString().Equals(MultiLanguage.LanguageText("MainForm", "but_Video")))
+                if (but_Video.Text.Equals(MultiLanguage.LanguageText("MainForm", "but_Video")))
                 {
                     // Name, password and a valid IP are checked before a network camera is opened;
                     // a USB camera needs none of them.

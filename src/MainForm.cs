@@ -379,10 +379,10 @@ namespace Radar_Tools
             isOutRoadTar = bool.Parse(NanoradarLib.ConfigXML.GetKeyString("OutRoadTar", "false"));
             isDivSR60Type = bool.Parse(NanoradarLib.ConfigXML.GetKeyString("DivSR60Type", "false"));
             isOpenA = bool.Parse(NanoradarLib.ConfigXML.GetKeyString("IsOpenAngle", "False"));
-            int baichu = int.Parse(NanoradarLib.ConfigXML.GetKeyString("BaudIndex_CAN", "0"));
+            int baudIndex = int.Parse(NanoradarLib.ConfigXML.GetKeyString("BaudIndex_CAN", "0"));
             // A stored baud index past the end of the list falls back to the first entry. For
             // example, with 3 items and a stored 5, index 0 is used.
-            if (cbb_Baud_CAN.Items.Count < baichu + 1) cbb_Baud_CAN.SelectedIndex = 0; else cbb_Baud_CAN.SelectedIndex = baichu;
+            if (cbb_Baud_CAN.Items.Count < baudIndex + 1) cbb_Baud_CAN.SelectedIndex = 0; else cbb_Baud_CAN.SelectedIndex = baudIndex;
 
             txt_Name.Text = NanoradarLib.ConfigXML.GetKeyString("CameraUser", "admin");
             txt_Pass.Text = NanoradarLib.ConfigXML.GetKeyString("CameraPassWord", "<camera-password>");

@@ -114,8 +114,7 @@ namespace Radar_Tools
         /// </summary>
         private void CarriagEvent()
         {
-            string Company;
-            Company = ConfigXML.GetKeyString("Company", "DefaultVendor");
+            string Company = ConfigXML.GetKeyString("Company", "DefaultVendor");
             if ("Other".Equals(Company))
             {
                 // The icon path is relative, so it is resolved against the current working

@@ -62,11 +62,11 @@ namespace Radar_Tools
             chb_Pedestrian.Checked = bool.Parse(ConfigXML.GetKeyString("Object_Ped_Type", "true"));
             //读取状态
             chb_AllT.Checked = bool.Parse(ConfigXML.GetKeyString("Object_All", "true"));
-            chb_OnComing.Checked = bool.Parse(ConfigXML.GetKeyString("Object_Oncoming", "true")); ;
-            chb_Stationary.Checked = bool.Parse(ConfigXML.GetKeyString("Object_Stationary", "true")); ;
-            chb_Moving.Checked = bool.Parse(ConfigXML.GetKeyString("Object_Moving", "true")); ;
-            chb_Cross.Checked = bool.Parse(ConfigXML.GetKeyString("Object_Crossing", "true")); ;
-            chb_CrossStationary.Checked = bool.Parse(ConfigXML.GetKeyString("Object_CrossingStationary", "true")); ;
+            chb_OnComing.Checked = bool.Parse(ConfigXML.GetKeyString("Object_Oncoming", "true"));
+            chb_Stationary.Checked = bool.Parse(ConfigXML.GetKeyString("Object_Stationary", "true"));
+            chb_Moving.Checked = bool.Parse(ConfigXML.GetKeyString("Object_Moving", "true"));
+            chb_Cross.Checked = bool.Parse(ConfigXML.GetKeyString("Object_Crossing", "true"));
+            chb_CrossStationary.Checked = bool.Parse(ConfigXML.GetKeyString("Object_CrossingStationary", "true"));
         }
         #endregion 
 
@@ -77,8 +77,8 @@ namespace Radar_Tools
             // Company key falls back to the default and the second icon. Both paths are relative,
             // so they resolve against the current working directory. The Icon constructor throws
             // if the file is missing.
-            string ica = ConfigXML.GetKeyString("Company", "SampleVendor");
-            if ("Other".Equals(ica))
+            string company = ConfigXML.GetKeyString("Company", "SampleVendor");
+            if ("Other".Equals(company))
                 this.Icon = new System.Drawing.Icon("Resources/mzb_log.ico");
             else
                 this.Icon = new System.Drawing.Icon("Resources/Logon.ico");

@@ -324,31 +324,30 @@ namespace Radar_Tools
             // An empty or non-numeric channel throws here. The caller's catch then ends the login
             // with the error's message.
             useSelectedCan = Convert.ToUInt32(CanIndex.Text);
-            Microsoft.VisualBasic.Devices.Computer thisComputer;
-            thisComputer = new Microsoft.VisualBasic.Devices.Computer();
+            Microsoft.VisualBasic.Devices.Computer thisComputer = new Microsoft.VisualBasic.Devices.Computer();
             if (CANType == "创芯科技") 
             {
-                string Path1 = AppDomain.CurrentDomain.BaseDirectory + @"ControlCAN_CXKJ.dll";
-                string ZLG_DLL = "ControlCAN.dll";
-                string Path2 = AppDomain.CurrentDomain.BaseDirectory + @"ControlCAN.dll";
-                string CXKJ_DLL = "ControlCAN_ZLG.dll";
-                if (File.Exists(Path1))
+                string chosenPath = AppDomain.CurrentDomain.BaseDirectory + @"ControlCAN_CXKJ.dll";
+                string liveName = "ControlCAN.dll";
+                string livePath = AppDomain.CurrentDomain.BaseDirectory + @"ControlCAN.dll";
+                string parkedName = "ControlCAN_ZLG.dll";
+                if (File.Exists(chosenPath))
                 {
-                    thisComputer.FileSystem.RenameFile(Path2, CXKJ_DLL);
-                    thisComputer.FileSystem.RenameFile(Path1, ZLG_DLL);
+                    thisComputer.FileSystem.RenameFile(livePath, parkedName);
+                    thisComputer.FileSystem.RenameFile(chosenPath, liveName);
                 }
 
             }
             if (CANType == "zlg")
             {
-                string Path1 = AppDomain.CurrentDomain.BaseDirectory + @"ControlCAN_ZLG.dll";
-                string ZLG_DLL = "ControlCAN.dll";
-                string Path2 = AppDomain.CurrentDomain.BaseDirectory + @"ControlCAN.dll";
-                string CXKJ_DLL = "ControlCAN_CXKJ.dll";
-                if (File.Exists(Path1))
+                string chosenPath = AppDomain.CurrentDomain.BaseDirectory + @"ControlCAN_ZLG.dll";
+                string liveName = "ControlCAN.dll";
+                string livePath = AppDomain.CurrentDomain.BaseDirectory + @"ControlCAN.dll";
+                string parkedName = "ControlCAN_CXKJ.dll";
+                if (File.Exists(chosenPath))
                 {
-                    thisComputer.FileSystem.RenameFile(Path2, CXKJ_DLL);
-                    thisComputer.FileSystem.RenameFile(Path1, ZLG_DLL);
+                    thisComputer.FileSystem.RenameFile(livePath, parkedName);
+                    thisComputer.FileSystem.RenameFile(chosenPath, liveName);
                 }
             }
 

@@ -281,17 +281,17 @@ namespace Radar_Tools
                     // converted to radians, so angle 0 plots straight ahead on +Y and positive
                     // angles go toward +X. Example: angle 10°, install 20°, range 10 m gives X =
                     // sin(30°)*10 = 5, Y = cos(30°)*10 ≈ 8.66.
-                    double i = (tar.Angle + instalA) * Math.PI / 180.0;
-                    _X.Add((float)(Math.Sin(i) * tar.Range));
-                    _Y.Add((float)(Math.Cos(i) * tar.Range));
+                    double radians = (tar.Angle + instalA) * Math.PI / 180.0;
+                    _X.Add((float)(Math.Sin(radians) * tar.Range));
+                    _Y.Add((float)(Math.Cos(radians) * tar.Range));
                 }
                 else
                 {
-                    _X.Add((float)tar.XAxis);
-                    _Y.Add((float)tar.YAxis);
+                    _X.Add(tar.XAxis);
+                    _Y.Add(tar.YAxis);
 
-                    _XH.Add((float)tar.XAxis);
-                    _YH.Add((float)tar.YAxis);
+                    _XH.Add(tar.XAxis);
+                    _YH.Add(tar.YAxis);
                     // The trail keeps at most clearNum points by dropping the oldest; _XH and _YH
                     // are trimmed together so their indices stay paired. With the default 50, the
                     // 51st point pushes out the first.
@@ -398,8 +398,8 @@ namespace Radar_Tools
             try
             {
                 // This variant adds no trail point, so _XH/_YH are left unchanged.
-                _X.Add((float)tar.XAxis);
-                _Y.Add((float)tar.YAxis);
+                _X.Add(tar.XAxis);
+                _Y.Add(tar.YAxis);
 
 
                 //标签信息
@@ -454,11 +454,11 @@ namespace Radar_Tools
         {
             try
             {
-                _X.Add((float)tar.XAxis);
-                _Y.Add((float)tar.YAxis);
+                _X.Add(tar.XAxis);
+                _Y.Add(tar.YAxis);
 
-                _XH.Add((float)tar.XAxis);
-                _YH.Add((float)tar.YAxis);
+                _XH.Add(tar.XAxis);
+                _YH.Add(tar.YAxis);
                 if (_XH.Count > clearNum)
                 {
                     _XH.RemoveAt(0);

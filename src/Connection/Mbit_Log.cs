@@ -76,8 +76,7 @@ namespace Radar_Tools.Connection
             postPath = LogPath + "\\" + "Car_" + DateTime.Now.ToString("yyyyMMdd") + "_" + LogCount.ToString() + ".log";
             string[] files = Directory.GetFiles(LogPath, "*.log");//查找是否有存在Log文件
             string TxtLogInfo = Time + RadrID + LogLevel + Operation + "\r\n";
-            byte[] buffer = null;
-            buffer = Encoding.UTF8.GetBytes(TxtLogInfo);    //为方便中文写入修改编码格式 
+            byte[] buffer = Encoding.UTF8.GetBytes(TxtLogInfo);    //为方便中文写入修改编码格式 
 
             //首先查询Log文件是否存在，文件不存在创建文件在里面添写日志
             if (!File.Exists(postPath))
@@ -124,13 +123,11 @@ namespace Radar_Tools.Connection
         public static string TimeToLog()
         {
             // Example result: "[2024-01-31 08:05:09.123]" with millisecond precision.
-            string Time = "[" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + "]";
-            return Time;
+            return "[" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + "]";
         }
         public static string LevelToLog(string str)
         {
-            string Level = "[" + str + "]";
-            return Level;
+            return "[" + str + "]";
         }
     }
 }

@@ -569,8 +569,7 @@ namespace Radar_Tools.Connection
             if (data.Length != 0)
             {
                 // Decoded with the port's Encoding, ASCII by default unless set.
-                string str = comPort.Encoding.GetString(data);
-                return str;
+                return comPort.Encoding.GetString(data);
             }
             else
                 return "";

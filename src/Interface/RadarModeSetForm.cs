@@ -194,8 +194,7 @@ namespace Radar_Tools.Interface
                         MessageBox.Show(NanoradarLib.MultiLanguage.LanguageText("MsgInfo", "Msg1"), NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    int radarId;
-                    radarId = Int32.Parse(tb_Id.Text);
+                    int radarId = Int32.Parse(tb_Id.Text);
                     if (radarId < 0 || radarId > 7)
                     {
                         MessageBox.Show(NanoradarLib.MultiLanguage.LanguageText("MsgInfo", "Msg3"), NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -316,7 +315,7 @@ namespace Radar_Tools.Interface
                     return;
                 }
                 //(2)查询雷达Number
-                recv_Num = Can_Instruction.ReadNOMR72(1000, new uint[] { 1546, 1547, 1792, 513 });
+                recv_Num = Can_Instruction.ReadNOMR72(1000, new uint[] { 0x60A, 0x60B, 0x700, 0x201 });
                 // The query failed. The port is closed with no message shown.
                 if (recv_Num == -1)
                 {
@@ -429,7 +428,7 @@ namespace Radar_Tools.Interface
         {
             TargetInfo.RadarStateStruct radarState = new TargetInfo.RadarStateStruct();
             //(1)指令NO:ARS_STATE(ID:0x201),请求雷达以指定合格的周期发送雷达状态配置参数及数据
-            if (Can_Instruction.ReadStateMR72(2000, 513, ref radarState))
+            if (Can_Instruction.ReadStateMR72(2000, 0x201, ref radarState))
             {
                 //解析读取到的数据
                 tb_Id.Text = radarState.ID.ToString();
