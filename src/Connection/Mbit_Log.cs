@@ -25,7 +25,15 @@ namespace Radar_Tools.Connection
         /// Built from the field defaults at type load; WriteLog recomputes it on every call before
         /// use.
         /// </summary>
-        private static string postPath = LogPath + "\\" + "Car_" + DateTime.Now.ToString("yyyyMMdd") + "_" + LogCount.ToString() + ".log";
+        private static string postPath = TodayLogPath();
+
+        /// <summary>
+        /// Today's log file at index LogCount in LogPath, e.g. Log\Car_20240131_0.log.
+        /// </summary>
+        private static string TodayLogPath()
+        {
+            return LogPath + "\\" + "Car_" + DateTime.Now.ToString("yyyyMMdd") + "_" + LogCount.ToString() + ".log";
+        }
 
       /// <summary>
       /// Version 2.3 增加Log文件的Zip压缩和上传功能
@@ -73,7 +81,7 @@ namespace Radar_Tools.Connection
             // GetFiles below throws if this folder does not exist; the folder is not created here.
             LogPath = AppDomain.CurrentDomain.BaseDirectory + "Log";
             //当天生成的本地日志名称
-            postPath = LogPath + "\\" + "Car_" + DateTime.Now.ToString("yyyyMMdd") + "_" + LogCount.ToString() + ".log";
+            postPath = TodayLogPath();
             string[] files = Directory.GetFiles(LogPath, "*.log");//查找是否有存在Log文件
             string TxtLogInfo = Time + RadrID + LogLevel + Operation + "\r\n";
             byte[] buffer = Encoding.UTF8.GetBytes(TxtLogInfo);    //为方便中文写入修改编码格式 
@@ -101,7 +109,7 @@ namespace Radar_Tools.Connection
                 // the next index, and the first missing or smaller file is written to.
                 foreach (var file in files)
                 {
-                    LogFile = LogPath + "\\" + "Car_" + DateTime.Now.ToString("yyyyMMdd") + "_" + LogCount.ToString() + ".log";
+                    LogFile = TodayLogPath();
                     FileInfo fileInfo1 = new FileInfo(LogFile);
                     if (!fileInfo1.Exists || fileInfo1.Length < (1024 * 1024 * 10))
                     {
@@ -114,7 +122,7 @@ namespace Radar_Tools.Connection
 
                 // The file index is rebuilt with the incremented LogCount; FileMode.Append keeps
                 // what a file already at that name holds.
-                postPath = LogPath + "\\" + "Car_" + DateTime.Now.ToString("yyyyMMdd") + "_" + LogCount.ToString() + ".log";
+                postPath = TodayLogPath();
                 FileStream fs2 = new FileStream(postPath, FileMode.Append);
                 fs2.Write(buffer, 0, buffer.Length);
                 fs2.Close();
